@@ -550,9 +550,6 @@ namespace Brameto
 
         void Reset()
         {
-            // Selecting index 0 fires cmbCheckinNo_SelectedIndexChanged with the placeholder,
-            // which clears IsCal.
-            cmbCheckinNo.SelectedIndex = 0;
             cmbGraceHour.SelectedIndex = 0;
             cmbGuest.SelectedIndex = 0;
             cmbHH0.SelectedIndex = 0;
@@ -573,6 +570,9 @@ namespace Brameto
             txtRoomTariff.Text = "0.00";
             txtTaxAmount.Text = "0.00";
             
+            // Selecting index 0 fires cmbCheckinNo_SelectedIndexChanged with the placeholder,
+            // which clears IsCal. Its Summation reads the boxes above, so they are set first.
+            cmbCheckinNo.SelectedIndex = 0;
             lblBalanceAmount.Text = "0.00";
             lblDays.Text = "0";
             lblLuxuryTax.Text = "0.00";

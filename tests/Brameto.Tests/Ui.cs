@@ -1,0 +1,90 @@
+using System;
+using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
+using Brameto;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Brameto.Tests
+{
+    /// <summary>
+    /// Drives the program as a user would: the main window, screens opened as its MDI children,
+    /// controls found by name, handlers raised by clicks, and message boxes read and closed.
+    /// </summary>
+    static class Ui
+    {
+        static frmMain main;
+
+        public static frmMain Main
+        {
+            get
+            {
+                if (main == null)
+                {
+                    main = new frmMain();
+                    main.Show();
+                }
+                return main;
+            }
+        }
+
+        public static T Open<T>(T form) where T : Form
+        {
+            Assert.Null(Message(delegate { Main.Open(form); Application.DoEvents(); }));
+            return form;
+        }
+
+        public static T Get<T>(Control form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true)[0];
+        }
+
+        public static void Click(Control form, string button)
+        {
+            Get<Button>(form, button).PerformClick();
+            Application.DoEvents();
+        }
+
+        public static void Pick(Control form, string combo, string text)
+        {
+            ComboBox cmb = Get<ComboBox>(form, combo);
+            for (int i = 0; i < cmb.Items.Count; i++)
+                if (cmb.Items[i].ToString() == text) cmb.SelectedIndex = i;
+            Assert.Equal(text, cmb.Text);
+        }
+
+        /// <summary>
+        /// Runs the action and returns the text of the message box it shows, which is closed.
+        /// </summary>
+        public static string Message(Action action)
+        {
+            string text = null;
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    FieldInfo field = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    if (field != null)
+                    {
+                        text = (string)field.GetValue(f);
+                        timer.Stop();
+                        f.Close();
+                        return;
+                    }
+                }
+            };
+            timer.Start();
+            action();
+            timer.Stop();
+            return text;
+        }
+
+        public static DataTable Rows(string query)
+        {
+            return new clsMain().ExecuteSelectQuery(query).Tables[0];
+        }
+    }
+}
