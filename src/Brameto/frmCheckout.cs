@@ -119,7 +119,7 @@ namespace Brameto
                     string Time1 = cmbHH1.Text + ":" + cmbMM1.Text + " " + cmbTT1.Text;
                     // A fresh number is taken at save time. The number shown in lblCheckoutNo was
                     // taken when the form was reset, so the two can differ.
-                    int newId = f.GetNewID("tblCheckin", "AutoNumber");
+                    int newId = f.GetNewID("tblCheckout", "AutoNumber");
                     // Text values go through SqlText to double their quotes. Numbers typed in text
                     // boxes go through SqlNumber and become NULL when they do not parse. The label
                     // values are written as they stand.
@@ -224,7 +224,7 @@ namespace Brameto
             txtDiscount.Text = "0.00";
             clsMain objCore = new clsMain();
             // This number is only a preview for display. Save takes its own number.
-            lblCheckoutNo.Text = objCore.GetNewID("tblCheckin", "AutoNumber").ToString();
+            lblCheckoutNo.Text = objCore.GetNewID("tblCheckout", "AutoNumber").ToString();
         }
         private void groupBox11_Enter(object sender, EventArgs e)
         {

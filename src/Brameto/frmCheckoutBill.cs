@@ -65,6 +65,7 @@ namespace Brameto
                 lblBillNo.Text = oDataRow["CheckoutNo"].ToString();
                 lblDays.Text = oDataRow["Days"].ToString();
                 lblDiscount.Text = oDataRow["Discount"].ToString();
+                lblAdvance.Text = oDataRow["Advance"].ToString();
                 // Grand Total shows the BillAmount column, not Amount, so Grand Total and Bill
                 // Amount always show the same value.
                 lblGrandTotal.Text = oDataRow["BillAmount"].ToString();
@@ -176,9 +177,7 @@ namespace Brameto
             y = y + fontheight + topMargin;
             e.Graphics.DrawString(strLine, pagefont, sbr, x, y);
 
-            // This prints the designer label lblGuestAdress, which the load never fills; the
-            // address read from the database goes to txtGuestAddress.
-            strLine = lblGuestAdress.Text;
+            strLine = txtGuestAddress.Text;
             sizef = e.Graphics.MeasureString(strLine, pagefont);
             x = e.MarginBounds.Left;
             y = y + fontheight;
@@ -280,7 +279,6 @@ namespace Brameto
             y = y + fontheight + topMargin;
             x = e.MarginBounds.Left;
             e.Graphics.DrawString("Advance                              :", pagefont, sbr, x, y);
-            // The load never fills lblAdvance, so this prints the designer default.
             strLine = lblAdvance.Text;
             sizef = e.Graphics.MeasureString(strLine, pagefont);
             x = e.MarginBounds.Right - sizef.Width;
@@ -293,9 +291,7 @@ namespace Brameto
             x = e.MarginBounds.Left;
             y = y + fontheight;
             e.Graphics.DrawString("Received/Refund Amount", fontTitle, sbr, x, y);
-            // The printed Received/Refund figure takes lblBillAmount, not lblBalanceAmount, so the
-            // paper copy shows the bill amount here while the screen shows the balance.
-            strLine = lblBillAmount.Text;
+            strLine = lblBalanceAmount.Text;
             sizef = e.Graphics.MeasureString(strLine, fontTitle);
             x = e.MarginBounds.Right - sizef.Width;
             e.Graphics.DrawString(strLine, fontTitle, sbr, x, y);

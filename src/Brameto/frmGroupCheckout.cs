@@ -195,9 +195,7 @@ namespace Brameto
                     clsMain M = new clsMain();
                     String CheckinTime = cmbHH0.Text + ":" + cmbMM0.Text + " " + cmbTT0.Text;
                     String CheckoutTime = cmbHH1.Text + ":" + cmbMM1.Text + " " + cmbTT1.Text;
-                    // The AutoNumber is taken from tblCheckin even though the row goes into
-                    // tblCheckout.
-                    Int32 AutoNumber = M.GetNewID("tblCheckin", "AutoNumber");
+                    Int32 AutoNumber = M.GetNewID("tblCheckout", "AutoNumber");
                     Int32 Temp = 0; 
                     #endregion Declaration
 

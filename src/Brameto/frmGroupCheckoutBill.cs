@@ -38,6 +38,7 @@ namespace Brameto
                 lblBillNo.Text = drHotelInformation["CheckoutNo"].ToString();
                 lblDays.Text = drHotelInformation["Days"].ToString();
                 lblDiscount.Text = drHotelInformation["Discount"].ToString();
+                lblAdvance.Text = drHotelInformation["Advance"].ToString();
                 // Grand total comes from the same BillAmount column as the bill amount, so both
                 // always show the same value.
                 lblGrandTotal.Text = drHotelInformation["BillAmount"].ToString();
@@ -131,8 +132,7 @@ namespace Brameto
             y = y + printFontHeight + row;
             e.Graphics.DrawString(myString, printFont, myBrush, x, y);
 
-            // Prints the label text rather than the guest address in the text box.
-            myString = lblGuestAdress.Text;
+            myString = txtGuestAddress.Text;
             Stringwidth = e.Graphics.MeasureString(myString, printFont).Width;
             x = e.MarginBounds.Left;
             y = y + printFontHeight;
@@ -265,9 +265,7 @@ namespace Brameto
             x = e.MarginBounds.Left;
             y = y + printFontHeight;
             e.Graphics.DrawString("Received/Refund Amount", myFont, myBrush, x, y);
-            // The large amount printed on this line is the bill amount, not the balance amount
-            // loaded into lblBalanceAmount.
-            myString = this.lblBillAmount.Text;
+            myString = this.lblBalanceAmount.Text;
             Stringwidth = e.Graphics.MeasureString(myString, myFont).Width;
             x = e.MarginBounds.Right - Stringwidth;
             e.Graphics.DrawString(myString, myFont, myBrush, x, y);
