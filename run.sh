@@ -7,9 +7,10 @@ cd "$(dirname "$0")"
 here=$PWD
 mode=${1:-start}
 
-# Debian packages: Mono, MariaDB, Xvfb, the fonts the forms were laid out for, CUPS with a PDF printer.
+# Debian packages: Mono, MariaDB, Xvfb, the fonts the forms were laid out for, CUPS with a PDF
+# printer, and pdftotext for the tests to read a printed bill.
 missing=()
-for p in mono-devel mariadb-server xvfb fonts-liberation cups printer-driver-cups-pdf; do
+for p in mono-devel mariadb-server xvfb fonts-liberation cups printer-driver-cups-pdf poppler-utils; do
   dpkg -s "$p" >/dev/null 2>&1 || missing+=("$p")
 done
 if [ ${#missing[@]} -gt 0 ]; then

@@ -1,5 +1,9 @@
 using System;
 using System.Data;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Threading;
 using System.Reflection;
 using System.Windows.Forms;
 using Brameto;
@@ -61,7 +65,7 @@ namespace Brameto.Tests
         public static string Message(Action action)
         {
             string text = null;
-            Timer timer = new Timer { Interval = 50 };
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += delegate
             {
                 foreach (Form f in Application.OpenForms)
@@ -85,6 +89,63 @@ namespace Brameto.Tests
         public static DataTable Rows(string query)
         {
             return new clsMain().ExecuteSelectQuery(query).Tables[0];
+        }
+
+        public static T Child<T>() where T : Form
+        {
+            foreach (Form f in Main.MdiChildren)
+                if (f is T) return (T)f;
+            return null;
+        }
+
+        public static void CloseAll()
+        {
+            foreach (Form f in Main.MdiChildren)
+                f.Close();
+            Application.DoEvents();
+        }
+
+        public static string Text(Control form, string name)
+        {
+            return Get<Control>(form, name).Text;
+        }
+
+        public static void Type(Control form, string name, string text)
+        {
+            Get<Control>(form, name).Text = text;
+        }
+
+        /// <summary>
+        /// Presses the bill's Print button and returns the text of the PDF that the printer
+        /// stand-in (cups-pdf) writes; the preview must be open.
+        /// </summary>
+        public static string Print(Form bill)
+        {
+            string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
+            Directory.CreateDirectory(folder);
+            string[] before = Directory.GetFiles(folder, "*.pdf");
+            Click(bill, "btnPrint");
+            Assert.True(((Form)Field(bill, "ppd")).Visible);
+            ((Form)Field(bill, "ppd")).Close();
+            for (int i = 0; i < 60; i++)
+            {
+                string pdf = Directory.GetFiles(folder, "*.pdf").Except(before).FirstOrDefault();
+                if (pdf != null)
+                {
+                    Thread.Sleep(500);
+                    Process p = Process.Start(new ProcessStartInfo("pdftotext", "\"" + pdf + "\" -") { RedirectStandardOutput = true, UseShellExecute = false });
+                    string text = p.StandardOutput.ReadToEnd();
+                    p.WaitForExit();
+                    return text;
+                }
+                Thread.Sleep(500);
+            }
+            return null;
+        }
+
+        public static object Field(object form, string name)
+        {
+            return form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
     }
 }
