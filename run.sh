@@ -41,7 +41,10 @@ until (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null; do sleep 0.5; done
 # Display: the user's, or Xvfb.
 if [ -z "${DISPLAY:-}" ]; then
   export DISPLAY=:99
-  [ -e /tmp/.X11-unix/X99 ] || (Xvfb :99 -screen 0 1280x1024x24 >/dev/null 2>&1 &)
+  if ! pgrep -f "Xvfb :99" >/dev/null; then
+    rm -f /tmp/.X11-unix/X99 /tmp/.X99-lock
+    (Xvfb :99 -screen 0 1280x1024x24 >/dev/null 2>&1 &)
+  fi
   until [ -e /tmp/.X11-unix/X99 ]; do sleep 0.5; done
 fi
 
