@@ -35,9 +35,11 @@ namespace Brameto.Tests
         [Fact]
         public void GroupCheckoutSavesEachRoomClosesTheCheckinAndOpensTheBill()
         {
+            object last = Ui.Rows("SELECT MAX([AutoNumber]) FROM [tblCheckout]").Rows[0][0];
             frmGroupCheckout frm = Prepare("CI-2");
             int days = int.Parse(Ui.Text(frm, "lblDays"));
             DataRow checkout = Save(frm, 2);
+            Assert.Equal(last is DBNull ? 1 : Convert.ToInt32(last) + 1, checkout["AutoNumber"]);
 
             // 201 and 202 at 1500 (LT 10%, ST 5% of half), 103 at 800 (LT 5%, ST 5% of half).
             Assert.Equal(new[] { 2, 3800.0 * days, 340.0 * days, 95.0 * days, 200, 1000, 4235.0 * days - 1200 },
