@@ -25,13 +25,6 @@ namespace Brameto.Tests
             return frm;
         }
 
-        static DataRow Save(frmCheckout frm, int checkinId)
-        {
-            Ui.Click(frm, "btnCalculate");
-            Assert.Null(Ui.Message(delegate { Ui.Click(frm, "btnSave"); }));
-            return Ui.Rows("SELECT * FROM [tblCheckout] WHERE [CheckinId]=" + checkinId).Rows[0];
-        }
-
         static DataTable Postings(object checkoutId)
         {
             return Ui.Rows("SELECT [DrLId],[CrLId],[CrDr],[Particulars],[AmountD],[AmountC] FROM [tblAccount] WHERE [TrType]='Checkout' AND [TrId]=" + checkoutId + " ORDER BY [AccountId]");
@@ -52,7 +45,7 @@ namespace Brameto.Tests
             Assert.Equal("Arun Kumar", Ui.Text(frm, "cmbGuest"));
             Assert.Equal("500.00", Ui.Text(frm, "txtAdvance"));
             Assert.Equal(number.ToString(), Ui.Text(frm, "lblCheckoutNo"));
-            DataRow checkout = Save(frm, 1);
+            DataRow checkout = Ui.SaveCheckout(frm, 1);
 
             Assert.Equal(new object[] { number.ToString(), number, 4, "Cash", 3200m, 160m, 80m, 3440m, 500m, 2940m },
                 new object[] { checkout["CheckoutNo"], checkout["AutoNumber"], checkout["Days"], checkout["MOP"], checkout["RoomRent"], checkout["LuxuryTax"], checkout["ServiceTax"], checkout["BillAmount"], checkout["Advance"], checkout["BalanceAmount"] });
@@ -75,7 +68,7 @@ namespace Brameto.Tests
         public void CheckoutBillShowsHotelGuestAddressAndAmountsAndPrints()
         {
             // In 12-Dec 06:00 PM, out 14-Dec 05:00 PM: 1 day 23 hours, 2 nights of the suite.
-            Save(Prepare("CI-4", new DateTime(2026, 12, 14), "05", "00", "PM", "1"), 4);
+            Ui.SaveCheckout(Prepare("CI-4", new DateTime(2026, 12, 14), "05", "00", "PM", "1"), 4);
             frmCheckoutBill bill = Ui.Child<frmCheckoutBill>();
             Assert.Equal(new[] { "Lakeview Hotel", "12 Harbour Road, Kochi", "Priya Nair", "5 Lake View, Kottayam", "301,", "2", "15.00", "7000.00", "1050.00", "350.00", "8400.00", "2000.00", "6400.00" },
                 new[] { "lblCompanyName", "lblAddress", "lblGuest", "txtGuestAddress", "lblRoom", "lblDays", "lblLuxuryTaxPer", "lblRoomRent", "lblLuxuryTax", "lblServiceTax", "lblBillAmount", "lblAdvance", "lblBalanceAmount" }.Select(x => Ui.Text(bill, x)));
@@ -96,7 +89,7 @@ namespace Brameto.Tests
             // Rent 800 x 2 = 1600, LT 5% = 80, ST 5% of half = 40; bill adds other expense 50.
             Assert.Equal(new[] { "1600", "80", "40", "120", "1720", "1770", "1670" },
                 new[] { "txtRoomRent", "lblLuxuryTax", "lblServiceTax", "txtTaxAmount", "txtAmount", "txtBillAmount", "lblBalanceAmount" }.Select(x => Ui.Text(frm, x)));
-            DataRow checkout = Save(frm, 3);
+            DataRow checkout = Ui.SaveCheckout(frm, 3);
 
             DataTable postings = Postings(checkout["CheckoutId"]);
             Assert.Equal(10, postings.Rows.Count);
@@ -136,10 +129,12 @@ namespace Brameto.Tests
             Assert.Equal(new[] { luxury, service }, new[] { Ui.Text(frm, "lblLuxuryTaxPer"), Ui.Text(frm, "lblServiceTaxPer") });
         }
 
-        [Fact]
-        public void CheckoutRefusesWithoutCheckinOrCalculation()
+        [Theory]
+        [InlineData(typeof(frmCheckout))]
+        [InlineData(typeof(frmGroupCheckout))]
+        public void CheckoutRefusesWithoutCheckinOrCalculation(Type screen)
         {
-            frmCheckout frm = Ui.Open(new frmCheckout());
+            Form frm = Ui.Open((Form)Activator.CreateInstance(screen));
             Assert.Equal("Please Select Checkin No", Ui.Message(delegate { Ui.Click(frm, "btnSave"); }));
             Assert.Equal("Please select checkin No", Ui.Message(delegate { Ui.Click(frm, "btnCalculate"); }));
             Ui.Pick(frm, "cmbCheckinNo", "CI-6");

@@ -20,13 +20,6 @@ namespace Brameto.Tests
             return frm;
         }
 
-        static DataRow Save(frmGroupCheckout frm, int checkinId)
-        {
-            Ui.Click(frm, "btnCalculate");
-            Assert.Null(Ui.Message(delegate { Ui.Click(frm, "btnSave"); }));
-            return Ui.Rows("SELECT * FROM [tblCheckout] WHERE [CheckinId]=" + checkinId).Rows[0];
-        }
-
         static double Number(object value)
         {
             return Convert.ToDouble(value);
@@ -38,7 +31,7 @@ namespace Brameto.Tests
             object last = Ui.Rows("SELECT MAX([AutoNumber]) FROM [tblCheckout]").Rows[0][0];
             frmGroupCheckout frm = Prepare("CI-2");
             int days = int.Parse(Ui.Text(frm, "lblDays"));
-            DataRow checkout = Save(frm, 2);
+            DataRow checkout = Ui.SaveCheckout(frm, 2);
             Assert.Equal(last is DBNull ? 1 : Convert.ToInt32(last) + 1, checkout["AutoNumber"]);
 
             // 201 and 202 at 1500 (LT 10%, ST 5% of half), 103 at 800 (LT 5%, ST 5% of half).
@@ -59,7 +52,7 @@ namespace Brameto.Tests
         {
             frmGroupCheckout frm = Prepare("CI-5");
             int days = int.Parse(Ui.Text(frm, "lblDays"));
-            Save(frm, 5);
+            Ui.SaveCheckout(frm, 5);
             frmGroupCheckoutBill bill = Ui.Child<frmGroupCheckoutBill>();
             DataGridView grid = Ui.Get<DataGridView>(bill, "dgv");
             Assert.Equal(new[] { "203", "204" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["RoomNo"].Value.ToString()));
@@ -85,16 +78,6 @@ namespace Brameto.Tests
             Ui.Click(frm, "btnCalculate");
             Assert.Equal(new[] { 4300.0 * days, 565.0 * days, 195.0 * days, 5060.0 * days - 300 },
                 new[] { "txtRoomRent", "lblLuxuryTax", "lblServiceTax", "lblBalanceAmount" }.Select(x => Math.Round(Number(Ui.Text(frm, x)), 2)));
-        }
-
-        [Fact]
-        public void GroupCheckoutRefusesWithoutCheckinOrCalculation()
-        {
-            frmGroupCheckout frm = Ui.Open(new frmGroupCheckout());
-            Assert.Equal("Please Select Checkin No", Ui.Message(delegate { Ui.Click(frm, "btnSave"); }));
-            Assert.Equal("Please select checkin No", Ui.Message(delegate { Ui.Click(frm, "btnCalculate"); }));
-            Ui.Pick(frm, "cmbCheckinNo", "CI-6");
-            Assert.Equal("Please calculate amount", Ui.Message(delegate { Ui.Click(frm, "btnSave"); }));
         }
     }
 }

@@ -91,6 +91,17 @@ namespace Brameto.Tests
             return new clsMain().ExecuteSelectQuery(query).Tables[0];
         }
 
+        /// <summary>
+        /// Calculates and saves a checkout screen, as Calculate then Save would, and returns the
+        /// stored tblCheckout row of the check-in.
+        /// </summary>
+        public static DataRow SaveCheckout(Form frm, int checkinId)
+        {
+            Click(frm, "btnCalculate");
+            Assert.Null(Message(delegate { Click(frm, "btnSave"); }));
+            return Rows("SELECT * FROM [tblCheckout] WHERE [CheckinId]=" + checkinId).Rows[0];
+        }
+
         public static T Child<T>() where T : Form
         {
             foreach (Form f in Main.MdiChildren)
