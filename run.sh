@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # The hotel front-office program: installs what it needs, starts its services and builds it.
-#   ./run.sh test    loads the database afresh and runs the tests
+#   ./run.sh test    loads the database afresh, runs the tests, then loads it afresh again
 #   ./run.sh start   starts the program (on $DISPLAY, or on Xvfb when there is none)
 set -euo pipefail
 cd "$(dirname "$0")"
@@ -18,12 +18,15 @@ if [ ${#missing[@]} -gt 0 ]; then
   DEBIAN_FRONTEND=noninteractive apt-get install -y "${missing[@]}"
 fi
 
-# MariaDB and the database (db/): afresh for the tests, once for the program.
-mariadb-admin ping >/dev/null 2>&1 || service mariadb start
-if [ "$mode" = test ] || ! mariadb -e "USE hotel" >/dev/null 2>&1; then
+# MariaDB and the database (db/): afresh for the tests and after them, once for the program.
+load_db() {
   mariadb -e "DROP DATABASE IF EXISTS hotel"
   mariadb < db/login.sql
   for f in schema procedures data; do mariadb hotel < "db/$f.sql"; done
+}
+mariadb-admin ping >/dev/null 2>&1 || service mariadb start
+if [ "$mode" = test ] || ! mariadb -e "USE hotel" >/dev/null 2>&1; then
+  load_db
 fi
 
 # Printer stand-in: CUPS with a cups-pdf printer as the default; printed bills land in ~/PDF.
@@ -51,7 +54,10 @@ fi
 # Microsoft Sans Serif maps to Liberation Sans (same metrics), so the forms open as designed.
 export FONTCONFIG_FILE=$here/fonts.conf
 if [ "$mode" = test ]; then
-  timeout 1800 env LC_ALL=en_US.UTF-8 dotnet test tests/Brameto.Tests --no-build
+  status=0
+  timeout 1800 env LC_ALL=en_US.UTF-8 dotnet test tests/Brameto.Tests --no-build || status=$?
+  load_db
+  exit $status
 else
   exec env LC_ALL=en_US.UTF-8 mono src/bin/Debug/net48/Brameto.exe
 fi
