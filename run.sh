@@ -7,10 +7,10 @@ cd "$(dirname "$0")"
 here=$PWD
 mode=${1:-start}
 
-# Debian packages: Mono, MariaDB, Xvfb, the fonts the forms were laid out for, CUPS with a PDF
+# Debian packages: Mono, MariaDB, Xvfb with xauth, the fonts the forms were laid out for, CUPS with a PDF
 # printer, and pdftotext for the tests to read a printed bill.
 missing=()
-for p in mono-devel mariadb-server xvfb fonts-liberation cups printer-driver-cups-pdf poppler-utils; do
+for p in mono-devel mariadb-server xvfb xauth fonts-liberation cups printer-driver-cups-pdf poppler-utils; do
   dpkg -s "$p" >/dev/null 2>&1 || missing+=("$p")
 done
 if [ ${#missing[@]} -gt 0 ]; then
@@ -41,8 +41,11 @@ pkill -f SqlServer.dll || true
 nohup dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll > /tmp/brameto-sqlserver.log 2>&1 &
 until (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null; do sleep 0.5; done
 
-# Display: the user's, or Xvfb.
-if [ -z "${DISPLAY:-}" ]; then
+# Display: the user's, or Xvfb :99 for the program; the tests get their own through xvfb-run.
+xvfb=()
+if [ -z "${DISPLAY:-}" ] && [ "$mode" = test ]; then
+  xvfb=(xvfb-run -a -s "-screen 0 1280x1024x24")
+elif [ -z "${DISPLAY:-}" ]; then
   export DISPLAY=:99
   if ! pgrep -f "Xvfb :99" >/dev/null; then
     rm -f /tmp/.X11-unix/X99 /tmp/.X99-lock
@@ -55,7 +58,7 @@ fi
 export FONTCONFIG_FILE=$here/fonts.conf
 if [ "$mode" = test ]; then
   status=0
-  timeout 1800 env LC_ALL=en_US.UTF-8 dotnet test tests/Brameto.Tests --no-build || status=$?
+  timeout 1800 env LC_ALL=en_US.UTF-8 "${xvfb[@]}" dotnet test tests/Brameto.Tests --no-build || status=$?
   load_db
   exit $status
 else
