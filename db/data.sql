@@ -12,7 +12,7 @@ INSERT INTO tblRoomCategory (RoomCategoryId, RoomCategory, RoomRentNormal, RoomR
 
 INSERT INTO tblRoom (RoomId, RoomNo, RoomCategoryId, Status, Vaccant, Active) VALUES
   (1, '101', 1, 1, 0, 1), (2, '102', 1, 1, 0, 1), (3, '103', 1, 1, 0, 1), (4, '104', 1, 1, 0, 1),
-  (5, '105', 1, 0, 1, 1), (6, '106', 1, 0, 1, 1), (7, '201', 2, 1, 0, 1), (8, '202', 2, 1, 0, 1),
+  (5, '105', 1, 1, 0, 1), (6, '106', 1, 1, 0, 1), (7, '201', 2, 1, 0, 1), (8, '202', 2, 1, 0, 1),
   (9, '203', 2, 1, 0, 1), (10, '204', 2, 1, 0, 1), (11, '205', 2, 0, 1, 1), (12, '206', 2, 0, 1, 1),
   (13, '301', 3, 1, 0, 1), (14, '302', 3, 1, 0, 1), (15, '303', 3, 0, 1, 1);
 
@@ -40,7 +40,9 @@ INSERT INTO tblCheckin (CheckinId, CheckinNo, AutoNumber, CheckinDate, CheckinTi
   (3, 'CI-3', 3, '12-Dec-2026', '09:15 AM', 'G003', 'John Mathew', 1, 1, 'Standard', 800, 0, 0, 0),
   (4, 'CI-4', 4, '12-Dec-2026', '06:00 PM', 'G004', 'Priya Nair', 4, 3, 'Suite', 3500, 2000, 0, 0),
   (5, 'CI-5', 5, '13-Dec-2026', '11:45 AM', 'G001', 'Arun Kumar', 3, 2, 'Deluxe', 1500, 0, 100, 0),
-  (6, 'CI-6', 6, '13-Dec-2026', '08:00 PM', 'G003', 'John Mathew', 2, 1, 'Standard', 800, 300, 0, 0);
+  (6, 'CI-6', 6, '13-Dec-2026', '08:00 PM', 'G003', 'John Mathew', 2, 1, 'Standard', 800, 300, 0, 0),
+  (7, 'CI-7', 7, '13-Dec-2026', '07:30 AM', 'G004', 'Priya Nair', 1, 1, 'Standard', 800, 0, 0, 0),
+  (8, 'CI-8', 8, '13-Dec-2026', '09:00 PM', 'G002', 'Maria Fernandes', 2, 1, 'Standard', 800, 200, 0, 0);
 
 INSERT INTO tblCheckinDetail (CheckinId, RoomCategoryId, RoomCategory, RoomId, RoomNo, RoomTariff) VALUES
   (1, 1, 'Standard', 1, '101', 800),
@@ -48,4 +50,5 @@ INSERT INTO tblCheckinDetail (CheckinId, RoomCategoryId, RoomCategory, RoomId, R
   (3, 1, 'Standard', 2, '102', 800),
   (4, 3, 'Suite', 13, '301', 3500),
   (5, 2, 'Deluxe', 9, '203', 1500), (5, 2, 'Deluxe', 10, '204', 1500),
-  (6, 1, 'Standard', 4, '104', 800), (6, 3, 'Suite', 14, '302', 3500);
+  (6, 1, 'Standard', 4, '104', 800), (6, 3, 'Suite', 14, '302', 3500),
+  (7, 1, 'Standard', 6, '106', 800), (8, 1, 'Standard', 5, '105', 800);

@@ -58,7 +58,7 @@ public class clsAccounts
     {
         try
         {
-            dbConnection objCon = new dbConnection();
+            using dbConnection objCon = new dbConnection();
             SqlCommand cmd = new SqlCommand();
             cmd.Connection = objCon.GetConnect();
             cmd.CommandType = CommandType.StoredProcedure;
@@ -118,7 +118,7 @@ public class clsAccounts
     {
         try
         {
-            dbConnection objCon = new dbConnection();
+            using dbConnection objCon = new dbConnection();
             SqlCommand cmd = new SqlCommand();
             cmd.Connection = objCon.GetConnect();
             cmd.CommandType = CommandType.StoredProcedure;
@@ -174,7 +174,7 @@ public class clsAccounts
 
     public bool IsExist(string strQuery)
     {
-        dbConnection objCon = new dbConnection();
+        using dbConnection objCon = new dbConnection();
         SqlCommand cmd = new SqlCommand();
         cmd.Connection = objCon.GetConnect();
         cmd.CommandText = strQuery;
@@ -194,7 +194,7 @@ public class clsAccounts
         try
         {
             string strQuery = "SELECT max(" + Field + ") FROM " + tblName;
-            dbConnection objCon = new dbConnection();
+            using dbConnection objCon = new dbConnection();
             SqlCommand cmd = new SqlCommand();
             cmd.Connection = objCon.GetConnect();
             cmd.CommandText = strQuery;
@@ -202,7 +202,7 @@ public class clsAccounts
             Object objRes = cmd.ExecuteScalar();
             if ((System.DBNull.Value.Equals(objRes)))
             {
-                intId = 1;
+                intId = 0;
             }
             else
             {
@@ -212,7 +212,7 @@ public class clsAccounts
         }
         catch
         {
-            return 0;
+            throw;
         }
     }
 
@@ -226,7 +226,7 @@ public class clsAccounts
             {
                 strQuery = strQuery + " WHERE " + Condition;
             }
-            dbConnection objCon = new dbConnection();
+            using dbConnection objCon = new dbConnection();
             SqlCommand cmd = new SqlCommand();
             cmd.Connection = objCon.GetConnect();
             cmd.CommandText = strQuery;
@@ -245,7 +245,7 @@ public class clsAccounts
         }
         catch
         {
-            return 0;
+            throw;
         }
     }
 
@@ -254,7 +254,7 @@ public class clsAccounts
         try
         {
             string strQuery = "SELECT [LedgerId] FROM [tblLedger] WHERE [LedgerName]=@LedgerName";
-            dbConnection objCon = new dbConnection();
+            using dbConnection objCon = new dbConnection();
             SqlCommand cmd = new SqlCommand();
             cmd.Connection = objCon.GetConnect();
             cmd.CommandText = strQuery;
@@ -282,7 +282,7 @@ public class clsAccounts
         try
         {
             string strQuery = "SELECT [LedgerName] FROM [tblLedger] WHERE [LedgerId]="+LedgerId;
-            dbConnection objCon = new dbConnection();
+            using dbConnection objCon = new dbConnection();
             SqlCommand cmd = new SqlCommand();
             cmd.Connection = objCon.GetConnect();
             cmd.CommandText = strQuery;
@@ -308,7 +308,7 @@ public class clsAccounts
     {
         try
         {
-            dbConnection objCon = new dbConnection();
+            using dbConnection objCon = new dbConnection();
             SqlCommand cmd = new SqlCommand();
             cmd.Connection = objCon.GetConnect();
             cmd.CommandText = Query;
@@ -327,7 +327,7 @@ public class clsAccounts
     {
         try
         {
-            dbConnection objCon = new dbConnection();
+            using dbConnection objCon = new dbConnection();
             SqlCommand cmd = new SqlCommand();
             cmd.Connection = objCon.GetConnect();
             cmd.CommandText = Query;
@@ -361,13 +361,13 @@ public class clsAccounts
             int Result;
             if (VchType == "Receipt")
             {
-                AmountD = Amount;
+                AmountD = _Amount;
                 AmountC = 0;
             }
             else
             {
                 AmountD = 0;
-                AmountC = Amount;
+                AmountC = _Amount;
             }
 
             Result = sp_ExecuteQuery();
@@ -378,11 +378,11 @@ public class clsAccounts
             if (VchType == "Receipt")
             {
                 AmountD = 0;
-                AmountC = Amount;
+                AmountC = _Amount;
             }
             else
             {
-                AmountD = Amount;
+                AmountD = _Amount;
                 AmountC = 0;
             }
 

@@ -149,6 +149,10 @@ public class clsReservation
         {
             throw;
         }
+        finally
+        {
+            obj.CloseConnection();
+        }
     }
 
     //========================Executing Procedure for Data Manipulation========================
@@ -156,6 +160,7 @@ public class clsReservation
     {
         try
         {
+            obj.OpenConnection();
             cmd.Connection = obj.GetConnect();
             cmd.CommandType = CommandType.StoredProcedure;
             cmd.CommandText = "sp_Reservation";
@@ -222,6 +227,10 @@ public class clsReservation
         {
             throw;
         }
+        finally
+        {
+            obj.CloseConnection();
+        }
     }
     #endregion
     #region Function
@@ -229,6 +238,7 @@ public class clsReservation
     //========================Executing Procedure for Data Manipulation========================
     public void Insert()
     {
+        obj.OpenConnection();
         cmd.Connection = obj.GetConnect();
         cmd.CommandType = CommandType.Text;
         cmd.Parameters.Clear();
@@ -242,7 +252,7 @@ public class clsReservation
         cmd.Parameters.AddWithValue("@RoomTariff", RoomTariff);
         cmd.Parameters.AddWithValue("@Cancelled", Cancelled);
         cmd.Parameters.AddWithValue("@Checkin", Checkin);
-        cmd.ExecuteNonQuery();
+        try { cmd.ExecuteNonQuery(); } finally { obj.CloseConnection(); }
     }
 
     public int GetMaxID(string tblName, string Field)
@@ -250,21 +260,21 @@ public class clsReservation
         try
         {
             string Query = "SELECT max(" + Field + ") FROM " + tblName;
-            dbConnection obj = new dbConnection();
+            using dbConnection obj = new dbConnection();
             SqlCommand cmd = new SqlCommand();
             cmd.Connection = obj.GetConnect();
             cmd.CommandText = Query;
             int val;
             object obj1 = cmd.ExecuteScalar();
             if (DBNull.Value.Equals(obj1))
-                val = 1;
+                val = 0;
             else
                 val = (int)obj1;
             return val;
         }
         catch
         {
-            return 0;
+            throw;
         }
     }
     public int GetNewID(string tblName, string Field)
@@ -272,7 +282,7 @@ public class clsReservation
         try
         {
             string Query = "SELECT MAX(" + Field + ") FROM " + tblName;
-            dbConnection obj = new dbConnection();
+            using dbConnection obj = new dbConnection();
             SqlCommand cmd = new SqlCommand();
             cmd.Connection = obj.GetConnect();
             cmd.CommandText = Query;
@@ -289,7 +299,7 @@ public class clsReservation
         }
         catch
         {
-            return 0;
+            throw;
         }
     }
 
@@ -297,7 +307,7 @@ public class clsReservation
     {
         try
         {
-            dbConnection obj = new dbConnection();
+            using dbConnection obj = new dbConnection();
             SqlCommand cmd = new SqlCommand();
             cmd.Connection = obj.GetConnect();
             cmd.CommandText = Query;
@@ -317,7 +327,7 @@ public class clsReservation
     {
         try
         {
-            dbConnection obj = new dbConnection();
+            using dbConnection obj = new dbConnection();
             SqlCommand cmd = new SqlCommand();
             cmd.Connection = obj.GetConnect();
             cmd.CommandText = Query;

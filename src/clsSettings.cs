@@ -17,7 +17,7 @@ public class clsSettings
     {
         try
         {
-            dbConnection obj = new dbConnection();
+            using dbConnection obj = new dbConnection();
             SqlCommand cmd = new SqlCommand();
             cmd.Connection = obj.GetConnect();
             cmd.CommandType = CommandType.StoredProcedure;

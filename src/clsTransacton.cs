@@ -96,7 +96,7 @@ public class clsTransacton
     {
         try
         {
-            dbConnection obj = new dbConnection();
+            using dbConnection obj = new dbConnection();
             SqlCommand cmd = new SqlCommand();
             cmd.Connection = obj.GetConnect();
             cmd.CommandType = CommandType.StoredProcedure;
@@ -190,7 +190,7 @@ public class clsTransacton
     {
         try
         {
-            dbConnection obj = new dbConnection();
+            using dbConnection obj = new dbConnection();
             SqlCommand cmd = new SqlCommand();
             cmd.Connection = obj.GetConnect();
             cmd.CommandType = CommandType.StoredProcedure;
@@ -281,12 +281,12 @@ public class clsTransacton
     #region Function
     public bool IsExist(string strQuery)
     {
-        dbConnection obj = new dbConnection();
+        using dbConnection obj = new dbConnection();
         SqlCommand cmd = new SqlCommand();
         cmd.Connection = obj.GetConnect();
         cmd.CommandText = strQuery;
         object val = cmd.ExecuteScalar();
-        if (Convert.IsDBNull(val))
+        if (val == null || Convert.IsDBNull(val))
             return false;
         else
             return true;
@@ -296,21 +296,21 @@ public class clsTransacton
         try
         {
             string Query = "SELECT max(" + Field + ") FROM " + tblName;
-            dbConnection obj = new dbConnection();
+            using dbConnection obj = new dbConnection();
             SqlCommand cmd = new SqlCommand();
             cmd.Connection = obj.GetConnect();
             cmd.CommandText = Query;
             int val;
             object obj1 = cmd.ExecuteScalar();
             if (DBNull.Value.Equals(obj1))
-                val = 1;
+                val = 0;
             else
                 val = (int)obj1;
             return val;
         }
         catch
         {
-            return 0;
+            throw;
         }
     }
     public int GetNewID(string tblName, string Field)
@@ -318,7 +318,7 @@ public class clsTransacton
         try
         {
             string Query = "SELECT max(" + Field + ") FROM " + tblName;
-            dbConnection obj = new dbConnection();
+            using dbConnection obj = new dbConnection();
             SqlCommand cmd = new SqlCommand();
             cmd.Connection = obj.GetConnect();
             cmd.CommandText = Query;
@@ -335,7 +335,7 @@ public class clsTransacton
         }
         catch
         {
-            return 0;
+            throw;
         }
     }
 
@@ -343,7 +343,7 @@ public class clsTransacton
     {
         try
         {
-            dbConnection obj = new dbConnection();
+            using dbConnection obj = new dbConnection();
             SqlCommand cmd = new SqlCommand();
             cmd.Connection = obj.GetConnect();
             cmd.CommandText = Query;
@@ -362,7 +362,7 @@ public class clsTransacton
     {
         try
         {
-            dbConnection obj = new dbConnection();
+            using dbConnection obj = new dbConnection();
             SqlCommand cmd = new SqlCommand();
             cmd.Connection = obj.GetConnect();
             cmd.CommandText = Query;

@@ -5,9 +5,10 @@ using Brameto;
 
 /// <summary>
 /// Builds a SQL Server connection from settings returned by clsMain.GetSource and opens it at
-/// construction. The caller owns the connection returned by GetConnect and should close it.
+/// construction. The caller owns the connection returned by GetConnect and closes it, or disposes
+/// this object, which closes it.
 /// </summary>
-public class dbConnection
+public class dbConnection : System.IDisposable
 {
 
     SqlConnection cn;
@@ -72,4 +73,8 @@ public class dbConnection
         }
     }
 
+    public void Dispose()
+    {
+        CloseConnection();
+    }
 }

@@ -33,9 +33,9 @@ namespace Brameto
             {
                 DataSet ds = new DataSet();
                 clsTransacton objReservation = new clsTransacton();
-                // The hour lists run 01 to 23, and AM or PM is picked separately. The times are
+                // The hour lists run 01 to 12, and AM or PM is picked separately. The times are
                 // parsed as 12-hour text with the AM or PM suffix.
-                for (int i = 1; i <= 23; i++)
+                for (int i = 1; i <= 12; i++)
                 {
                     cmbHH0.Items.Add(string.Format("{0:00}", i));
                     cmbHH1.Items.Add(string.Format("{0:00}", i));
@@ -89,10 +89,11 @@ namespace Brameto
         private static string SqlNumber(string value)
         {
             double number;
-            // The parsed value is written back using the current culture's format.
+            // The value is parsed in the current culture and written back in the invariant one,
+            // so the SQL always gets a '.' decimal point.
             if (double.TryParse(value, out number))
             {
-                return number.ToString();
+                return number.ToString(System.Globalization.CultureInfo.InvariantCulture);
             }
             return "NULL";
         }
@@ -121,9 +122,8 @@ namespace Brameto
                     // taken when the form was reset, so the two can differ.
                     int newId = f.GetNewID("tblCheckout", "AutoNumber");
                     // Text values go through SqlText to double their quotes. Numbers typed in text
-                    // boxes go through SqlNumber and become NULL when they do not parse. The label
-                    // values are written as they stand.
-                    str = " INSERT INTO [tblCheckout]  ([CheckinId],[CheckoutNo],[AutoNumber],[CheckinNo],[CheckinDate],[CheckinTime],[CheckoutDate],[CheckoutTime],[GraceHrs],[Days],[MOP],[GuestCode],[GuestName],[NOP],[RoomCategoryId],[RoomCategory],[RoomTariff],[RoomRent],[LuxuryTax],[ServiceTax],[TaxAmount],[OtherExpense],[Amount],[Discount],[BillAmount],[Advance],[RoundOff],[BalanceAmount],[CheckoutType],[UserId],[Date]) VALUES (" + SqlNumber(txtCheckinId.Text) + ",'" + SqlText(lblCheckoutNo.Text) +"'," + newId + ",'" + SqlText(txtCheckinNo.Text) + "','" + dtpCheckinDate.Value.ToString("dd-MMM-yyyy") + "','" + Time0 + "','" + dtpCheckoutDate.Value.ToString("dd-MMM-yyyy") + "','" + Time1 + "'," + cmbGraceHour.Text + "," + lblDays.Text + ",'" + SqlText(cmbMOP.Text) + "','" + SqlText(((Guest)cmbGuest.SelectedItem).GuestCode) + "','" + SqlText(cmbGuest.Text) + "'," + SqlNumber(txtNOP.Text) + "," + ((RoomCategory)cmbRoomCategory.SelectedItem).RoomCategoryId + ",'" + SqlText(((RoomCategory)cmbRoomCategory.SelectedItem).RoomCategoryName) + "'," + SqlNumber(txtRoomTariff.Text) + "," + SqlNumber(txtRoomRent.Text) + "," + lblLuxuryTax.Text + "," + lblServiceTax.Text + "," + SqlNumber(txtTaxAmount.Text) + "," + SqlNumber(txtOtherExpense.Text) + "," + SqlNumber(txtAmount.Text) + "," + SqlNumber(txtDiscount.Text) + "," + SqlNumber(txtBillAmount.Text) + "," + SqlNumber(txtAdvance.Text) + ",0," + lblBalanceAmount.Text + ",0,1,'" + DateTime.Now + "')";
+                    // boxes and labels go through SqlNumber and become NULL when they do not parse.
+                    str = " INSERT INTO [tblCheckout]  ([CheckinId],[CheckoutNo],[AutoNumber],[CheckinNo],[CheckinDate],[CheckinTime],[CheckoutDate],[CheckoutTime],[GraceHrs],[Days],[MOP],[GuestCode],[GuestName],[NOP],[RoomCategoryId],[RoomCategory],[RoomTariff],[RoomRent],[LuxuryTax],[ServiceTax],[TaxAmount],[OtherExpense],[Amount],[Discount],[BillAmount],[Advance],[RoundOff],[BalanceAmount],[CheckoutType],[UserId],[Date]) VALUES (" + SqlNumber(txtCheckinId.Text) + ",'" + SqlText(lblCheckoutNo.Text) +"'," + newId + ",'" + SqlText(txtCheckinNo.Text) + "','" + dtpCheckinDate.Value.ToString("dd-MMM-yyyy") + "','" + Time0 + "','" + dtpCheckoutDate.Value.ToString("dd-MMM-yyyy") + "','" + Time1 + "'," + cmbGraceHour.Text + "," + lblDays.Text + ",'" + SqlText(cmbMOP.Text) + "','" + SqlText(((Guest)cmbGuest.SelectedItem).GuestCode) + "','" + SqlText(cmbGuest.Text) + "'," + SqlNumber(txtNOP.Text) + "," + ((RoomCategory)cmbRoomCategory.SelectedItem).RoomCategoryId + ",'" + SqlText(((RoomCategory)cmbRoomCategory.SelectedItem).RoomCategoryName) + "'," + SqlNumber(txtRoomTariff.Text) + "," + SqlNumber(txtRoomRent.Text) + "," + SqlNumber(lblLuxuryTax.Text) + "," + SqlNumber(lblServiceTax.Text) + "," + SqlNumber(txtTaxAmount.Text) + "," + SqlNumber(txtOtherExpense.Text) + "," + SqlNumber(txtAmount.Text) + "," + SqlNumber(txtDiscount.Text) + "," + SqlNumber(txtBillAmount.Text) + "," + SqlNumber(txtAdvance.Text) + ",0," + SqlNumber(lblBalanceAmount.Text) + ",0,1,'" + DateTime.Now + "')";
                     int result = f.ExecuteQuery(str);                 
                     // Marking the check-in as checked out takes it out of the open list that
                     // LoadCheckin reads.
@@ -136,7 +136,7 @@ namespace Brameto
                     {
                         // Every room row carries the whole checkout's tariff, rent, tax and amount
                         // figures, not a share for each room.
-                        str = " INSERT INTO [tblCheckoutDetail] ([CheckoutId],[RoomCategoryId],[RoomCategory],[RoomId],[RoomNo],[RoomTariff],[RoomRent],[LuxuryTaxPer],[LuxuryTax],[ServiceTaxPer],[ServiceTax],[TaxAmount],[Amount])VALUES (" + j + "," + ((RoomCategory)cmbRoomCategory.SelectedItem).RoomCategoryId + ",'" + SqlText(((RoomCategory)cmbRoomCategory.SelectedItem).RoomCategoryName) + "'," + ((Room)clbRoom.CheckedItems[i]).RoomId + ",'" + SqlText(((Room)clbRoom.CheckedItems[i]).RoomNo) + "'," + SqlNumber(txtRoomTariff.Text) + "," + SqlNumber(txtRoomRent.Text) + "," + lblLuxuryTaxPer.Text + "," + lblLuxuryTax.Text + "," + lblServiceTaxPer.Text + "," + lblServiceTax.Text + "," + SqlNumber(txtTaxAmount.Text) + "," + SqlNumber(txtAmount.Text) + ")";
+                        str = " INSERT INTO [tblCheckoutDetail] ([CheckoutId],[RoomCategoryId],[RoomCategory],[RoomId],[RoomNo],[RoomTariff],[RoomRent],[LuxuryTaxPer],[LuxuryTax],[ServiceTaxPer],[ServiceTax],[TaxAmount],[Amount])VALUES (" + j + "," + ((RoomCategory)cmbRoomCategory.SelectedItem).RoomCategoryId + ",'" + SqlText(((RoomCategory)cmbRoomCategory.SelectedItem).RoomCategoryName) + "'," + ((Room)clbRoom.CheckedItems[i]).RoomId + ",'" + SqlText(((Room)clbRoom.CheckedItems[i]).RoomNo) + "'," + SqlNumber(txtRoomTariff.Text) + "," + SqlNumber(txtRoomRent.Text) + "," + SqlNumber(lblLuxuryTaxPer.Text) + "," + SqlNumber(lblLuxuryTax.Text) + "," + SqlNumber(lblServiceTaxPer.Text) + "," + SqlNumber(lblServiceTax.Text) + "," + SqlNumber(txtTaxAmount.Text) + "," + SqlNumber(txtAmount.Text) + ")";
                         f.ExecuteQuery(str);
                         // The room is freed for new bookings.
                         str = "UPDATE [tblRoom] SET [Status] = 0,[Vaccant] = 'True' WHERE [RoomId]=" + ((Room)clbRoom.CheckedItems[i]).RoomId;
@@ -155,9 +155,10 @@ namespace Brameto
                         _Remarks = "By " + cmbGuest.Text;
                     }
                     string _Narration = "To Checkout";
-                    // The main posting is rent less discount and advance. Taxes and other expense
-                    // are posted below as separate entries, and only when they are above zero.
-                    _objAccount.AccountsPosting(j, lblCheckoutNo.Text, Convert.ToDateTime(dtpCheckoutDate.Value.Date), "Checkout", _DrLedgerId, 25, _CrLedgerId, _Narration, Convert.ToDouble(txtRoomRent.Text) - Convert.ToDouble(txtDiscount.Text) - Convert.ToDouble(txtAdvance.Text), "", _Remarks, 0);
+                    // The main posting is rent less advance; the discount is posted back below.
+                    // Taxes and other expense are posted below as separate entries, and only when
+                    // they are above zero.
+                    _objAccount.AccountsPosting(j, lblCheckoutNo.Text, Convert.ToDateTime(dtpCheckoutDate.Value.Date), "Checkout", _DrLedgerId, 25, _CrLedgerId, _Narration, Convert.ToDouble(txtRoomRent.Text) - Convert.ToDouble(txtAdvance.Text), "", _Remarks, 0);
                     if (Convert.ToDouble(lblLuxuryTax.Text) > 0)
                     {
                         _Narration="To Luxury Tax";
@@ -361,18 +362,18 @@ namespace Brameto
                     TaxPer2 = Convert.ToDouble(dRow["SlabValue2"]);
                     TaxPer3 = Convert.ToDouble(dRow["SlabValue3"]);
                 }
-                // All the comparisons are strict. A tariff exactly equal to a slab bound matches
-                // no branch, and the rate shown earlier stays in the label.
-                if ((Lower1 < Amount) && (Amount < Higher1))
+                // Each slab includes its lower bound, so a tariff equal to a bound takes the
+                // higher slab's rate.
+                if ((Lower1 <= Amount) && (Amount < Higher1))
                 {
                     lblLuxuryTaxPer.Text = TaxPer1.ToString();
                 }
-                if ((Higher1 < Amount) && (Amount < Higher2))
+                if ((Higher1 <= Amount) && (Amount < Higher2))
                 {
                     lblLuxuryTaxPer.Text = TaxPer2.ToString();
                 }
 
-                if (Higher2 < Amount)
+                if (Higher2 <= Amount)
                 {
                     lblLuxuryTaxPer.Text = TaxPer3.ToString();
                 }
@@ -397,11 +398,11 @@ namespace Brameto
                     TaxPer1 = Convert.ToDouble(dRow["SlabValue1"]);
                     TaxPer2 = Convert.ToDouble(dRow["SlabValue2"]);
                 }
-                if ((Lower1 < Amount) && (Amount < Higher1))
+                if ((Lower1 <= Amount) && (Amount < Higher1))
                 {
                     lblServiceTaxPer.Text = TaxPer1.ToString();
                 }
-                if (Higher1 < Amount)
+                if (Higher1 <= Amount)
                 {
                     lblServiceTaxPer.Text = TaxPer2.ToString();
                 }
@@ -484,8 +485,8 @@ namespace Brameto
             clsTransacton objReservation = new clsTransacton();
             DataSet ds = new DataSet();
             // The reloaded list has no "All" row, unlike the one filled on load, and every check
-            // is cleared.
-            String Query = "SELECT [RoomId],[RoomNo] FROM [tblRoom] WHERE [RoomCategoryId]=" + ((RoomCategory)cmbRoomCategory.SelectedItem).RoomCategoryId;
+            // is cleared. The "All" category (id 0) lists every room.
+            String Query = "SELECT [RoomId],[RoomNo] FROM [tblRoom] WHERE [RoomCategoryId]=" + ((RoomCategory)cmbRoomCategory.SelectedItem).RoomCategoryId + " OR " + ((RoomCategory)cmbRoomCategory.SelectedItem).RoomCategoryId + "=0";
             ds = objReservation.ExecuteSelectQuery(Query);
             clbRoom.Items.Clear();
             foreach (DataRow dRow in ds.Tables[0].Rows)

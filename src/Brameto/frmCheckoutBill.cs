@@ -96,6 +96,7 @@ namespace Brameto
                 // a comma, so two rooms show as "101,102," and loading twice repeats the list.
                 lblRoom.Text = lblRoom.Text + oDataRow["RoomNo"].ToString() + ",";
             }
+            lblRoomCount.Text = oDataSet.Tables[0].Rows.Count.ToString();
 
             clsTransacton oclsTransacton = new clsTransacton();
             oclsTransacton.Flag = 30;
@@ -132,7 +133,7 @@ namespace Brameto
         {
             float x = 0;
             float y = 0;
-            // The fonts, brush and pen are created anew on each page and never disposed.
+            // The fonts, brush and pen are created anew on each page and disposed at its end.
             Font pagefont = new Font("Arial", 10);
             int fontheight = pagefont.Height;
             // The page width comes from the current MarginBounds, before the new margins below are
@@ -215,8 +216,7 @@ namespace Brameto
 
             x = e.MarginBounds.Left;
             y = y + fontheight + topMargin;
-            // This prints lblRoomCount, which the load never sets, followed by the tariff at the
-            // right.
+            // This prints the number of rooms, followed by the tariff at the right.
             strLine = "Room Tariff @ "+ lblRoomCount.Text;
             e.Graphics.DrawString(strLine, pagefont, sbr, x, y);
             strLine = lblRoomTariff.Text;
@@ -307,7 +307,7 @@ namespace Brameto
             sizef = e.Graphics.MeasureString(strLine, pagefont);
             x = e.MarginBounds.Right - sizef.Width;
             e.Graphics.DrawString("Manger  ", pagefont, sbr, x, y);
-
+            pagefont.Dispose(); fontTitle.Dispose(); sbr.Dispose(); p.Dispose();
 
         }
 

@@ -41,9 +41,8 @@ namespace Brameto
             DataSet ds = new DataSet(); clsAccounts a = new clsAccounts();
             a.Flag = 40; a.DrLId = Convert.ToInt32(LId); a.FromDate = Convert.ToDateTime(From); a.ToDate = Convert.ToDateTime(To);
             // Rows are grouped on date, number, type and particulars, so several entries of one
-            // voucher collapse into a single line. The grid shows rows in whatever order the
-            // database returns them, since there is no ORDER BY.
-            String sql = "SELECT [TrDate],[TrNo],[TrType],[Particulars],SUM([AmountD]) AS Debit,SUM([AmountC])AS Credit,(SUM([AmountD])-SUM([AmountC])) AS Balance FROM [tblAccount] WHERE [DrLId]=" + LId + " AND [TrDate] BETWEEN '" + From + "' AND '" + To + "' GROUP BY [TrDate],[TrNo],[TrType],[Particulars]";
+            // voucher collapse into a single line, shown by date in the order they were posted.
+            String sql = "SELECT [TrDate],[TrNo],[TrType],[Particulars],SUM([AmountD]) AS Debit,SUM([AmountC])AS Credit,(SUM([AmountD])-SUM([AmountC])) AS Balance FROM [tblAccount] WHERE [DrLId]=" + LId + " AND [TrDate] BETWEEN '" + From.ToString("s") + "' AND '" + To.ToString("s") + "' GROUP BY [TrDate],[TrNo],[TrType],[Particulars] ORDER BY [TrDate],MIN([AccountId])";
             ds = a.ExecuteSelectQuery(sql);
             double creditTotal = 0, debitTotal = 0, balance = 0, sDebitTot = 0, sCreditTot = 0, sbalance = 0; Boolean sbool = false;
             for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
@@ -118,7 +117,7 @@ namespace Brameto
             try
             {
                 string kotLocation = Application.StartupPath + "\\Resources\\DotmatrixPrint.txt";
-                StreamWriter sw = new StreamWriter(kotLocation);
+                using StreamWriter sw = new StreamWriter(kotLocation);
                 // Every line is built to fit this width. The dashed rules and the column header
                 // below are literal 50-character strings and must change with it.
                 int charLimit = 50;
@@ -137,9 +136,9 @@ namespace Brameto
 
                     len = name.Length;
                     // Centring: with name length 20, x = 25 - 10 = 15 leading spaces. The pad
-                    // string has 42 characters, so x can never exceed 25; lines longer than
-                    // charLimit are cut at the right.
-                    x = charLimit / 2 - len / 2;
+                    // string has 42 characters, so x can never exceed 25, and a line too long to
+                    // centre starts at 0; lines longer than charLimit are cut at the right.
+                    x = Math.Max(0, charLimit / 2 - len / 2);
                     toPrint = pad.Substring(0, x);
                     toPrint += name;
                     if (toPrint.Length > charLimit)
@@ -148,7 +147,7 @@ namespace Brameto
                     foreach (string str in add)
                     {
                         len = str.Length;
-                        x = charLimit / 2 - len / 2;
+                        x = Math.Max(0, charLimit / 2 - len / 2);
                         toPrint = pad.Substring(0, x);
                         toPrint += str;
                         if (toPrint.Length > charLimit)
@@ -287,9 +286,6 @@ namespace Brameto
                 sw.WriteLine(toPrint);
 
 
-                // This text is overwritten by the footer loop whenever a footer line exists. The
-                // later WriteLine then prints the last footer line a second time.
-                toPrint = "        *** THANK YOU VISIT AGAIN ***";
                 foreach (DataRow dr in dsOrg.Tables[0].Rows)
                 {
                     string footer = dr["Footer"].ToString();
@@ -297,7 +293,7 @@ namespace Brameto
                     foreach (string str in footer2)
                     {
                         len = str.Length;
-                        x = charLimit / 2 - len / 2;
+                        x = Math.Max(0, charLimit / 2 - len / 2);
                         toPrint = pad.Substring(0, x);
                         toPrint += str;
                         if (toPrint.Length > charLimit)
@@ -305,7 +301,9 @@ namespace Brameto
                         sw.WriteLine(toPrint);
                     }
                 }
-                // Trailing blank lines feed the paper past the tear-off point.
+                // The thank-you line follows the footer. Trailing blank lines feed the paper past
+                // the tear-off point.
+                toPrint = "        *** THANK YOU VISIT AGAIN ***";
                 sw.WriteLine(toPrint);
                 sw.WriteLine(pad);
                 sw.WriteLine(pad);

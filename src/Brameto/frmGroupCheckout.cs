@@ -140,9 +140,9 @@ namespace Brameto
             {
                 DataSet ds = new DataSet();
                 clsTransacton T = new clsTransacton();
-                // The hour lists hold "01" to "23". The check-in handler later sets them with a
+                // The hour lists hold "01" to "12". The check-in handler later sets them with a
                 // 12-hour "hh" value alongside an AM/PM combo.
-                Int32 Length = 23;
+                Int32 Length = 12;
                 for (Int32 i = 1; i <= Length; i++)
                 {
                     cmbHH0.Items.Add(String.Format("{0:00}",i));
@@ -211,8 +211,8 @@ namespace Brameto
                     "" + cmbGraceHour.Text + "," + lblDays.Text + ",'" + SqlText(cmbMOP.Text) + "'," +
                     "'" + SqlText(((Guest)(cmbGuest.SelectedItem)).GuestCode) + "','" + SqlText(cmbGuest.Text) + "'," +
                     "" + SqlNumber(txtNOP.Text) + ",0,'-- Select --'," + SqlNumber(txtRoomTariff.Text) + "," + SqlNumber(txtRoomRent.Text) + "," +
-                    "" + lblLuxuryTax.Text + "," + lblServiceTax.Text + ","+ SqlNumber(txtTaxAmount.Text) +","+SqlNumber(txtOtherExpense.Text)+","+SqlNumber(txtAmount.Text)+"," +
-                    ""+SqlNumber(txtDiscount.Text)+","+SqlNumber(txtBillAmount.Text)+","+SqlNumber(txtAdvance.Text)+",0,"+lblBalanceAmount.Text+",2,1,'" + System.DateTime.Now + "'" +
+                    "" + SqlNumber(lblLuxuryTax.Text) + "," + SqlNumber(lblServiceTax.Text) + ","+ SqlNumber(txtTaxAmount.Text) +","+SqlNumber(txtOtherExpense.Text)+","+SqlNumber(txtAmount.Text)+"," +
+                    ""+SqlNumber(txtDiscount.Text)+","+SqlNumber(txtBillAmount.Text)+","+SqlNumber(txtAdvance.Text)+",0,"+SqlNumber(lblBalanceAmount.Text)+",2,1,'" + System.DateTime.Now + "'" +
                     ")";
 
                     // Temp holds the result of the header insert. The bill opens only when it is
@@ -228,9 +228,9 @@ namespace Brameto
                     // checkout row was inserted since the insert above.
                     Int32 CheckoutId = M.GetMaxID("tblCheckout", "CheckoutId");
 
-                    // One detail row per grid room, and each room is then marked vacant. Cell
-                    // values go into the SQL as they stand, so they must be numeric text.
-                    // Calculation writes them with ToString.
+                    // One detail row per grid room, and each room is then marked vacant. Numeric
+                    // cells go through SqlNumber, so they must be numeric text. Calculation writes
+                    // them with ToString.
                     for (Int32 i = 0; i < dgv.Rows.Count; i++)
                     {
                         sqlstr = " INSERT INTO [tblCheckoutDetail] " +
@@ -239,10 +239,10 @@ namespace Brameto
                         ")VALUES (" +
                         "" + CheckoutId + "," + dgv.Rows[i].Cells["RoomCategoryId"].Value + ",'" + SqlText(dgv.Rows[i].Cells["RoomCategoryName"].Value) + "'," +
                         "" + dgv.Rows[i].Cells["RoomId"].Value + ",'" + SqlText(dgv.Rows[i].Cells["RoomNo"].Value) + "'," +
-                        "" + dgv.Rows[i].Cells["RoomTariff"].Value + "," + dgv.Rows[i].Cells["RoomRent"].Value + "," +
-                        "" + dgv.Rows[i].Cells["LuxuryTaxPer"].Value + "," + dgv.Rows[i].Cells["LuxuryTax"].Value + "," +
-                        "" + dgv.Rows[i].Cells["ServiceTaxPer"].Value + "," + dgv.Rows[i].Cells["ServiceTax"].Value + "," +
-                        "" + dgv.Rows[i].Cells["TaxAmount"].Value + ","+dgv.Rows[i].Cells["Amount"].Value+")";
+                        "" + SqlNumber(Convert.ToString(dgv.Rows[i].Cells["RoomTariff"].Value)) + "," + SqlNumber(Convert.ToString(dgv.Rows[i].Cells["RoomRent"].Value)) + "," +
+                        "" + SqlNumber(Convert.ToString(dgv.Rows[i].Cells["LuxuryTaxPer"].Value)) + "," + SqlNumber(Convert.ToString(dgv.Rows[i].Cells["LuxuryTax"].Value)) + "," +
+                        "" + SqlNumber(Convert.ToString(dgv.Rows[i].Cells["ServiceTaxPer"].Value)) + "," + SqlNumber(Convert.ToString(dgv.Rows[i].Cells["ServiceTax"].Value)) + "," +
+                        "" + SqlNumber(Convert.ToString(dgv.Rows[i].Cells["TaxAmount"].Value)) + ","+SqlNumber(Convert.ToString(dgv.Rows[i].Cells["Amount"].Value))+")";
                         M.ExecuteQuery(sqlstr);
                         sqlstr = "UPDATE [tblRoom] SET [Status] = 0,[Vaccant] = 'True' WHERE [RoomId]=" + dgv.Rows[i].Cells["RoomId"].Value + "";
                         M.ExecuteQuery(sqlstr);
@@ -264,10 +264,10 @@ namespace Brameto
                     }
                     
                     String AccPart="To Checkout";
-                    // The rent posting is net of discount and advance. For example, rent 6000,
-                    // discount 500 and advance 1000 give 4500. Taxes and other expense are then
-                    // posted separately, each only when above zero.
-                    Acc.AccountsPosting(CheckoutId, lblCheckoutNo.Text, Convert.ToDateTime(dtpCheckoutDate.Value.Date), "Checkout", Ledger, 25, DrCr, AccPart, Convert.ToDouble(txtRoomRent.Text)-Convert.ToDouble(txtDiscount.Text)-Convert.ToDouble(txtAdvance.Text), "", Particulars, 0);
+                    // The rent posting is net of advance; the discount is posted back below. For
+                    // example, rent 6000 and advance 1000 give 5000. Taxes and other expense are
+                    // then posted separately, each only when above zero.
+                    Acc.AccountsPosting(CheckoutId, lblCheckoutNo.Text, Convert.ToDateTime(dtpCheckoutDate.Value.Date), "Checkout", Ledger, 25, DrCr, AccPart, Convert.ToDouble(txtRoomRent.Text)-Convert.ToDouble(txtAdvance.Text), "", Particulars, 0);
                     if (Convert.ToDouble(lblLuxuryTax.Text) > 0)
                     {
                         AccPart = "To Luxury Tax";
@@ -410,8 +410,7 @@ namespace Brameto
 
         /// <summary>
         /// Looks up the LT and ST slab rates for the single tariff in txtRoomTariff and writes them
-        /// to the percent labels. The slab comparisons are strict, so a tariff exactly equal to a
-        /// slab bound leaves the label as it was.
+        /// to the percent labels. Each slab includes its lower bound.
         /// </summary>
         void TaxCalculation()
         {
@@ -446,15 +445,15 @@ namespace Brameto
                     SlabValue2 = Convert.ToDouble(dRow["SlabValue2"]);
                     SlabValue3 = Convert.ToDouble(dRow["SlabValue3"]);
                 }
-                if ((Slab1 < Tariff)&&(Tariff < Slab2))
+                if ((Slab1 <= Tariff)&&(Tariff < Slab2))
                 {
                     lblLuxuryTaxPer.Text = SlabValue1.ToString();
                 }
-                if ((Slab2 < Tariff) && (Tariff < Slab3))
+                if ((Slab2 <= Tariff) && (Tariff < Slab3))
                 {
                     lblLuxuryTaxPer.Text = SlabValue2.ToString();
                 }
-                if (Slab3 < Tariff)
+                if (Slab3 <= Tariff)
                 {
                     lblLuxuryTaxPer.Text = SlabValue3.ToString();
                 }
@@ -476,11 +475,11 @@ namespace Brameto
                     SlabValue1 = Convert.ToDouble(dRow["SlabValue1"]);
                     SlabValue2 = Convert.ToDouble(dRow["SlabValue2"]);
                 }
-                if ((Slab1 < Tariff)&& (Tariff < Slab2))
+                if ((Slab1 <= Tariff)&& (Tariff < Slab2))
                 {
                     lblServiceTaxPer.Text = SlabValue1.ToString();
                 }
-                if (Slab2 < Tariff)
+                if (Slab2 <= Tariff)
                 {
                     lblServiceTaxPer.Text = SlabValue2.ToString();
                 }
@@ -661,8 +660,8 @@ namespace Brameto
 
         #region LT & ST
         /// <summary>
-        /// Returns the LT percentage for one tariff from the slab table. Below or at Slab1, or
-        /// exactly on a bound, it returns 0. Above Slab3 it returns SlabValue3.
+        /// Returns the LT percentage for one tariff from the slab table. Each slab includes its
+        /// lower bound. Below Slab1 it returns 0; from Slab3 up it returns SlabValue3.
         /// </summary>
         double GetLuxuryTax(double RoomTariff)
         {
@@ -694,15 +693,15 @@ namespace Brameto
                     SlabValue3 = Convert.ToDouble(dRow["SlabValue3"]);
                 }
 
-                if ((Slab1 < RoomTariff) && (RoomTariff < Slab2))
+                if ((Slab1 <= RoomTariff) && (RoomTariff < Slab2))
                 {
                     Tax = SlabValue1;
                 }
-                if ((Slab2 < RoomTariff)&&(RoomTariff<Slab3))
+                if ((Slab2 <= RoomTariff)&&(RoomTariff<Slab3))
                 {
                     Tax = SlabValue2;
                 }
-                if (Slab3<RoomTariff)
+                if (Slab3<=RoomTariff)
                 {
                     Tax = SlabValue3;
                 }
@@ -715,8 +714,8 @@ namespace Brameto
         }
 
         /// <summary>
-        /// Returns the ST percentage for one tariff from two slabs, using the same strict bounds.
-        /// At or below Slab1 the result is 0.
+        /// Returns the ST percentage for one tariff from two slabs, with the same bounds. Below
+        /// Slab1 the result is 0.
         /// </summary>
         double GetServiceTax(double RoomTariff)
         {
@@ -742,11 +741,11 @@ namespace Brameto
                     SlabValue2 = Convert.ToDouble(dRow["SlabValue2"]);
                 }
 
-                if ((Slab1 < RoomTariff) && (RoomTariff < Slab2))
+                if ((Slab1 <= RoomTariff) && (RoomTariff < Slab2))
                 {
                     Tax = SlabValue1;
                 }
-                if (Slab2 < RoomTariff)
+                if (Slab2 <= RoomTariff)
                 {
                     Tax = SlabValue2;
                 }

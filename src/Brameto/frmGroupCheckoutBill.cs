@@ -64,6 +64,7 @@ namespace Brameto
                 dgv.Rows[dgv.Rows.Count - 1].Cells["RoomCategory"].Value = drHotelInformation["RoomCategory"].ToString();
                 dgv.Rows[dgv.Rows.Count - 1].Cells["RoomNo"].Value = drHotelInformation["RoomNo"].ToString();
             }
+            lblRoomCount.Text = dsHotelInformation.Tables[0].Rows.Count.ToString();
 
             clsTransacton Transaction = new clsTransacton();
             // Flag 30 chooses which query the procedure runs; it relies on CheckoutId having been
@@ -282,6 +283,7 @@ namespace Brameto
             Stringwidth = e.Graphics.MeasureString(myString, printFont).Width;
             x = e.MarginBounds.Right - Stringwidth;
             e.Graphics.DrawString("Manger  ", printFont, myBrush, x, y);
+            printFont.Dispose(); myFont.Dispose(); myBrush.Dispose(); myPen.Dispose();
         }
         /// <summary>
         /// Sets the checkout id that the Load handler uses in every query, so it must be called

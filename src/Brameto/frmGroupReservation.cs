@@ -279,14 +279,14 @@ namespace Brameto
                     }
                     else
                     {
-                        // For the non-normal tariff this rent is the seasonal rate plus the normal
-                        // rate, so 800 + 1200 = 2000.
-                        txtRoomRent.Text = (Convert.ToDouble(DR["RoomRentSeasonal"]) + Convert.ToDouble(DR["RoomRentNormal"])).ToString();
+                        // For the non-normal tariff this rent is the seasonal rate, as in the room
+                        // handler.
+                        txtRoomRent.Text = DR["RoomRentSeasonal"].ToString();
 
                     }
                     txtExtraBedRate.Text = DR["ExtraBedRate"].ToString();
                 }
-                int nop = 0;
+                int nop = Convert.ToInt32(cmbNOP.Text);
                 txtExtraBedRateCharge.Text = (Convert.ToInt32(cmbExtraBed.Text) * Convert.ToDouble(txtExtraBedRate.Text)).ToString();
                 lblRoomTariff.Text = ((Convert.ToDouble(txtRoomRent.Text) + Convert.ToDouble(txtExtraBedRateCharge.Text)) * nop).ToString();
             }

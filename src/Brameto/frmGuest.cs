@@ -18,7 +18,7 @@ namespace Brameto
         {
             try
             {
-                dbConnection objCon = new dbConnection();
+                using dbConnection objCon = new dbConnection();
                 SqlCommand cmd = new SqlCommand();
                 cmd.Connection = objCon.GetConnect();
                 cmd.CommandText = "INSERT INTO [tblGuest]([GuestCode],[GuestName],[HomeAddress],[Active]) VALUES (@GuestCode,@GuestName,@HomeAddress,@Active)";

@@ -28,6 +28,8 @@ static class Program
         while (true)
         {
             TcpClient client = listener.AcceptTcpClient();
+            // Each packet's header and data are two writes: sent at once, not held for an ACK.
+            client.NoDelay = true;
             new Thread(() => new Session(client, MariaHost, MariaPort).Run()) { IsBackground = true }.Start();
         }
     }

@@ -1,6 +1,8 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -93,8 +95,9 @@ namespace Brameto.Tests
 
             DataTable postings = Postings(checkout["CheckoutId"]);
             Assert.Equal(10, postings.Rows.Count);
-            AssertPosting(postings.Rows[0], 103, 25, 1500, 0);
-            AssertPosting(postings.Rows[1], 25, 103, 0, 1500);
+            // Rent less advance (none); the discount is posted back once, below.
+            AssertPosting(postings.Rows[0], 103, 25, 1600, 0);
+            AssertPosting(postings.Rows[1], 25, 103, 0, 1600);
             AssertPosting(postings.Rows[6], 103, 23, 50, 0);
             AssertPosting(postings.Rows[8], 25, 103, 100, 0);
             AssertPosting(postings.Rows[9], 103, 25, 0, 100);
@@ -116,10 +119,10 @@ namespace Brameto.Tests
 
         [Theory]
         [InlineData("999", "999", "5", "5")]
-        [InlineData("3500", "3500", "15", "10")]
-        [InlineData("1500", "1000", "10", "5")] // on the LT bound the rate shown before stays
-        [InlineData("2500", "2000", "10", "10")] // on the ST bound the rate shown before stays
-        public void TaxSlabsHaveStrictBounds(string before, string tariff, string luxury, string service)
+        [InlineData("999", "3500", "15", "10")]
+        [InlineData("999", "1000", "10", "5")] // on the LT bound: the higher slab, not the rate shown before
+        [InlineData("999", "2000", "10", "10")] // on the ST bound
+        public void TaxSlabsIncludeTheirLowerBound(string before, string tariff, string luxury, string service)
         {
             frmCheckout frm = Prepare("CI-6", new DateTime(2026, 12, 15), "10", "00", "AM", "1");
             Ui.Type(frm, "txtRoomTariff", before);
@@ -139,6 +142,33 @@ namespace Brameto.Tests
             Assert.Equal("Please select checkin No", Ui.Message(delegate { Ui.Click(frm, "btnCalculate"); }));
             Ui.Pick(frm, "cmbCheckinNo", "CI-6");
             Assert.Equal("Please calculate amount", Ui.Message(delegate { Ui.Click(frm, "btnSave"); }));
+            // Hours are 12-hour, beside AM/PM: no hour the time parser refuses.
+            Assert.Equal("12", Ui.Get<ComboBox>(frm, "cmbHH1").Items.Cast<object>().Last());
+        }
+
+        [Theory]
+        [InlineData(typeof(frmCheckout), "CI-8", 8)]
+        [InlineData(typeof(frmGroupCheckout), "CI-7", 7)]
+        public void CheckoutSavesFractionalAmountsWhereTheDecimalSeparatorIsAComma(Type screen, string checkin, int checkinId)
+        {
+            CultureInfo culture = (CultureInfo)CultureInfo.GetCultureInfo("en-US").Clone();
+            culture.NumberFormat.NumberDecimalSeparator = ",";
+            culture.NumberFormat.NumberGroupSeparator = ".";
+            CultureInfo before = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = culture;
+            try
+            {
+                Form frm = Ui.Open((Form)Activator.CreateInstance(screen));
+                Ui.Pick(frm, "cmbCheckinNo", checkin);
+                Ui.Type(frm, "txtDiscount", "100,5");
+                DataRow checkout = Ui.SaveCheckout(frm, checkinId);
+                Assert.Equal(100.5m, checkout["Discount"]);
+                Assert.Equal((decimal)checkout["BillAmount"] - (decimal)checkout["Advance"] - 100.5m, checkout["BalanceAmount"]);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = before;
+            }
         }
     }
 }

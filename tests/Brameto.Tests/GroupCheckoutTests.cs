@@ -42,8 +42,11 @@ namespace Brameto.Tests
             Assert.Equal(800.0 * days, Number(rooms.Rows[0]["RoomRent"]));
             Assert.True((bool)Ui.Rows("SELECT [Checkout] FROM [tblCheckin] WHERE [CheckinId]=2").Rows[0][0]);
             Assert.Equal(3, Ui.Rows("SELECT [RoomId] FROM [tblRoom] WHERE [Vaccant]='True' AND [RoomId] IN (3,7,8)").Rows.Count);
-            // Rent, luxury tax, service tax and discount, two rows each.
-            Assert.Equal(8, Ui.Rows("SELECT [AccountId] FROM [tblAccount] WHERE [TrType]='Checkout' AND [TrId]=" + checkout["CheckoutId"]).Rows.Count);
+            // Rent, luxury tax, service tax and discount, two rows each; the rent less the advance
+            // only, as the discount is posted back on its own.
+            DataTable postings = Ui.Rows("SELECT [AmountC] FROM [tblAccount] WHERE [TrType]='Checkout' AND [TrId]=" + checkout["CheckoutId"] + " ORDER BY [AccountId]");
+            Assert.Equal(8, postings.Rows.Count);
+            Assert.Equal(3800.0 * days - 1000, Number(postings.Rows[0][0]));
             Assert.NotNull(Ui.Child<frmGroupCheckoutBill>());
         }
 

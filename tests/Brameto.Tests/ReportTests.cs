@@ -1,5 +1,7 @@
 using System;
+using System.Globalization;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -46,6 +48,26 @@ namespace Brameto.Tests
             frmDetailedBillView report = new frmDetailedBillView();
             report.LoadWidow("Ledger", 104, From, To);
             AssertStatement(Ui.Open(report));
+        }
+
+        [Fact]
+        public void LedgerStatementsReadTheirDatesWhereTheCultureIsDayFirst()
+        {
+            CultureInfo before = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = CultureInfo.GetCultureInfo("en-GB");
+            try
+            {
+                frmAccountsReport ledger = new frmAccountsReport();
+                ledger.LoadWindow("Ledger", 104, From, To);
+                AssertStatement(Ui.Open(ledger));
+                frmDetailedBillView bill = new frmDetailedBillView();
+                bill.LoadWidow("Ledger", 104, From, To);
+                AssertStatement(Ui.Open(bill));
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = before;
+            }
         }
 
         [Fact]
