@@ -212,7 +212,7 @@ namespace Brameto
                     "'" + SqlText(((Guest)(cmbGuest.SelectedItem)).GuestCode) + "','" + SqlText(cmbGuest.Text) + "'," +
                     "" + SqlNumber(txtNOP.Text) + ",0,'-- Select --'," + SqlNumber(txtRoomTariff.Text) + "," + SqlNumber(txtRoomRent.Text) + "," +
                     "" + SqlNumber(lblLuxuryTax.Text) + "," + SqlNumber(lblServiceTax.Text) + ","+ SqlNumber(txtTaxAmount.Text) +","+SqlNumber(txtOtherExpense.Text)+","+SqlNumber(txtAmount.Text)+"," +
-                    ""+SqlNumber(txtDiscount.Text)+","+SqlNumber(txtBillAmount.Text)+","+SqlNumber(txtAdvance.Text)+",0,"+SqlNumber(lblBalanceAmount.Text)+",2,1,'" + System.DateTime.Now + "'" +
+                    ""+SqlNumber(txtDiscount.Text)+","+SqlNumber(txtBillAmount.Text)+","+SqlNumber(txtAdvance.Text)+",0,"+SqlNumber(lblBalanceAmount.Text)+",2,1,'" + System.DateTime.Now.ToString("s") + "'" +
                     ")";
 
                     // Temp holds the result of the header insert. The bill opens only when it is

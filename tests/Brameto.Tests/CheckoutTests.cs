@@ -1,8 +1,6 @@
 using System;
 using System.Data;
-using System.Globalization;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -149,14 +147,9 @@ namespace Brameto.Tests
         [Theory]
         [InlineData(typeof(frmCheckout), "CI-8", 8)]
         [InlineData(typeof(frmGroupCheckout), "CI-7", 7)]
-        public void CheckoutSavesFractionalAmountsWhereTheDecimalSeparatorIsAComma(Type screen, string checkin, int checkinId)
+        public void CheckoutSavesFractionsAndTheDateWhereTheCultureIsDayFirstWithADecimalComma(Type screen, string checkin, int checkinId)
         {
-            CultureInfo culture = (CultureInfo)CultureInfo.GetCultureInfo("en-US").Clone();
-            culture.NumberFormat.NumberDecimalSeparator = ",";
-            culture.NumberFormat.NumberGroupSeparator = ".";
-            CultureInfo before = Thread.CurrentThread.CurrentCulture;
-            Thread.CurrentThread.CurrentCulture = culture;
-            try
+            Ui.InCulture("en-GB", ",", delegate
             {
                 Form frm = Ui.Open((Form)Activator.CreateInstance(screen));
                 Ui.Pick(frm, "cmbCheckinNo", checkin);
@@ -164,11 +157,8 @@ namespace Brameto.Tests
                 DataRow checkout = Ui.SaveCheckout(frm, checkinId);
                 Assert.Equal(100.5m, checkout["Discount"]);
                 Assert.Equal((decimal)checkout["BillAmount"] - (decimal)checkout["Advance"] - 100.5m, checkout["BalanceAmount"]);
-            }
-            finally
-            {
-                Thread.CurrentThread.CurrentCulture = before;
-            }
+                Assert.Equal(DateTime.Today, ((DateTime)checkout["Date"]).Date);
+            });
         }
     }
 }

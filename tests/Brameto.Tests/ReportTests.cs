@@ -1,7 +1,5 @@
 using System;
-using System.Globalization;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -53,9 +51,7 @@ namespace Brameto.Tests
         [Fact]
         public void LedgerStatementsReadTheirDatesWhereTheCultureIsDayFirst()
         {
-            CultureInfo before = Thread.CurrentThread.CurrentCulture;
-            Thread.CurrentThread.CurrentCulture = CultureInfo.GetCultureInfo("en-GB");
-            try
+            Ui.InCulture("en-GB", ".", delegate
             {
                 frmAccountsReport ledger = new frmAccountsReport();
                 ledger.LoadWindow("Ledger", 104, From, To);
@@ -63,11 +59,7 @@ namespace Brameto.Tests
                 frmDetailedBillView bill = new frmDetailedBillView();
                 bill.LoadWidow("Ledger", 104, From, To);
                 AssertStatement(Ui.Open(bill));
-            }
-            finally
-            {
-                Thread.CurrentThread.CurrentCulture = before;
-            }
+            });
         }
 
         [Fact]

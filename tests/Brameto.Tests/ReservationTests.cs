@@ -93,6 +93,20 @@ namespace Brameto.Tests
         }
 
         [Fact]
+        public void ReservationSavesFractionsAndTheDateWhereTheCultureIsDayFirstWithADecimalComma()
+        {
+            Ui.InCulture("en-GB", ",", delegate
+            {
+                frmGroupReservation frm = Ui.Open(new frmGroupReservation());
+                Ui.Type(frm, "txtReservationCharge", "100,5");
+                int id = Book(frm, "205", "303");
+                DataRow header = Ui.Rows("SELECT [ReservationCharge],[ReservationDate] FROM [tblReservation] WHERE [ReservationId]=" + id).Rows[0];
+                Assert.Equal(100.5m, header["ReservationCharge"]);
+                Assert.Equal(DateTime.Today, ((DateTime)header["ReservationDate"]).Date);
+            });
+        }
+
+        [Fact]
         public void ReservationRefusesWithoutGuest()
         {
             frmGroupReservation frm = Ui.Open(new frmGroupReservation());

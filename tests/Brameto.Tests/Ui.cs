@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Diagnostics;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -152,6 +153,27 @@ namespace Brameto.Tests
                 Thread.Sleep(500);
             }
             return null;
+        }
+
+        /// <summary>
+        /// Runs the action with the machine's culture set to a copy of the named one, whose
+        /// decimal separator is the one given.
+        /// </summary>
+        public static void InCulture(string name, string decimalSeparator, Action action)
+        {
+            CultureInfo culture = (CultureInfo)CultureInfo.GetCultureInfo(name).Clone();
+            culture.NumberFormat.NumberDecimalSeparator = decimalSeparator;
+            culture.NumberFormat.NumberGroupSeparator = decimalSeparator == "," ? "." : ",";
+            CultureInfo before = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = culture;
+            try
+            {
+                action();
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = before;
+            }
         }
 
         public static object Field(object form, string name)
