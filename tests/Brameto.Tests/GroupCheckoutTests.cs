@@ -47,7 +47,7 @@ namespace Brameto.Tests
             DataTable postings = Ui.Rows("SELECT [AmountC] FROM [tblAccount] WHERE [TrType]='Checkout' AND [TrId]=" + checkout["CheckoutId"] + " ORDER BY [AccountId]");
             Assert.Equal(8, postings.Rows.Count);
             Assert.Equal(3800.0 * days - 1000, Number(postings.Rows[0][0]));
-            Assert.NotNull(Ui.Child<frmGroupCheckoutBill>());
+            Assert.Equal("1000.00", Ui.Text(Ui.Child<frmGroupCheckoutBill>(), "lblAdvance"));
         }
 
         [Fact]
