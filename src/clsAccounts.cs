@@ -42,7 +42,7 @@ public class clsAccounts
     public double AmountC;
     public string UserNarration;
 
-    private int d;
+    private int _Flag;
     
 
     public DateTime FromDate = System.DateTime.Now;
@@ -50,8 +50,8 @@ public class clsAccounts
 
     public int Flag
     {
-        get { return this.d; }
-        set { this.d = value; }
+        get { return _Flag; }
+        set { _Flag = value; }
     }
 
     public DataSet sp_ExecuteSelectQuery()
@@ -163,8 +163,7 @@ public class clsAccounts
             cmd.Parameters.AddWithValue("@UserNarration", UserNarration);
             cmd.Parameters.AddWithValue("@FromDate", FromDate);
             cmd.Parameters.AddWithValue("@ToDate", ToDate);
-            int a = cmd.ExecuteNonQuery();
-            return a;
+            return cmd.ExecuteNonQuery();
         }
         catch
         {
@@ -178,8 +177,8 @@ public class clsAccounts
         SqlCommand cmd = new SqlCommand();
         cmd.Connection = objCon.GetConnect();
         cmd.CommandText = strQuery;
-        Object k = cmd.ExecuteScalar();
-        if (k == null || Convert.IsDBNull(k))
+        Object objRes = cmd.ExecuteScalar();
+        if (objRes == null || Convert.IsDBNull(objRes))
         {
             return false;
         }
@@ -331,8 +330,7 @@ public class clsAccounts
             SqlCommand cmd = new SqlCommand();
             cmd.Connection = objCon.GetConnect();
             cmd.CommandText = Query;
-            int a = cmd.ExecuteNonQuery();
-            return a;
+            return cmd.ExecuteNonQuery();
         }
         catch
         {
@@ -462,9 +460,7 @@ public class clsAccounts
             Flag = 101;
             TrId = _TrId;
             TrType = _TrType;
-            int Result;
-            Result = sp_ExecuteQuery();
-            return Result;
+            return sp_ExecuteQuery();
         }
         catch
         {

@@ -206,8 +206,7 @@ public class clsDormitory
             objCmd.Parameters.AddWithValue("@BillAmount", BillAmount);
             objCmd.Parameters.AddWithValue("@RoundOff", RoundOff);
             objCmd.Parameters.AddWithValue("@BalanceAmount", BalanceAmount);
-            int i = objCmd.ExecuteNonQuery();
-            return i;
+            return objCmd.ExecuteNonQuery();
         }
         catch
         {
@@ -224,11 +223,11 @@ public class clsDormitory
         SqlCommand objCmd = new SqlCommand();                        
         objCmd.Connection = objConn.GetConnect();                    
         objCmd.CommandText = strQuery;                                
-        object ctr = objCmd.ExecuteScalar();                        
+        object objValue = objCmd.ExecuteScalar();                        
         // ExecuteScalar reads only the first column of the first row. If that value is NULL, the
         // record counts as missing even when the row exists. A query like SELECT COUNT(*) always
         // returns a value, so it would always report true.
-        if (ctr == null || Convert.IsDBNull(ctr)) //no row or a null value means the data does not exist
+        if (objValue == null || Convert.IsDBNull(objValue)) //no row or a null value means the data does not exist
         {                                                            
             return false;                                            
         }
@@ -366,8 +365,7 @@ public class clsDormitory
             SqlCommand objCmd = new SqlCommand();
             objCmd.Connection = objConn.GetConnect();
             objCmd.CommandText = Query;
-            int i = objCmd.ExecuteNonQuery();
-            return i;
+            return objCmd.ExecuteNonQuery();
         }
         catch
         {

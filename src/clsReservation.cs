@@ -220,8 +220,7 @@ public class clsReservation
 
             cmd.Parameters.AddWithValue("@Processed", Processed);
 
-            int rows = cmd.ExecuteNonQuery();
-            return rows;
+            return cmd.ExecuteNonQuery();
         }
         catch
         {
@@ -331,8 +330,7 @@ public class clsReservation
             SqlCommand cmd = new SqlCommand();
             cmd.Connection = obj.GetConnect();
             cmd.CommandText = Query;
-            int rows = cmd.ExecuteNonQuery();
-            return rows;
+            return cmd.ExecuteNonQuery();
         }
         catch
         {

@@ -268,8 +268,7 @@ public class clsTransacton
             cmd.Parameters.AddWithValue("@FromDate", FromDate);
             cmd.Parameters.AddWithValue("@ToDate", ToDate);
 
-            int rows = cmd.ExecuteNonQuery();
-            return rows;
+            return cmd.ExecuteNonQuery();
         }
         catch
         {
@@ -366,8 +365,7 @@ public class clsTransacton
             SqlCommand cmd = new SqlCommand();
             cmd.Connection = obj.GetConnect();
             cmd.CommandText = Query;
-            int rows = cmd.ExecuteNonQuery();
-            return rows;
+            return cmd.ExecuteNonQuery();
         }
         catch
         {
