@@ -25,11 +25,11 @@ namespace Brameto
                 try
                 {
 
-                DataSet ds = new DataSet(); clsAccounts a = new clsAccounts();
+                DataSet ds = new DataSet(); clsAccounts objAccount = new clsAccounts();
                 // These properties are set, but the query run below is the inline SQL string.
-                a.Flag = 40; a.DrLId = Convert.ToInt32(LId); a.FromDate = Convert.ToDateTime(From); a.ToDate = Convert.ToDateTime(To);
+                objAccount.Flag = 40; objAccount.DrLId = LId; objAccount.FromDate = From; objAccount.ToDate = To;
                 String sql = "SELECT [TrDate],[TrNo],[TrType],[Particulars],SUM([AmountD]) AS Debit,SUM([AmountC])AS Credit,(SUM([AmountD])-SUM([AmountC])) AS Balance FROM [tblAccount] WHERE [DrLId]=" + LId + " AND [TrDate] BETWEEN '" + From.ToString("s") + "' AND '" + To.ToString("s") + "' GROUP BY [TrDate],[TrNo],[TrType],[Particulars] ORDER BY [TrDate],MIN([AccountId])";
-                ds = a.ExecuteSelectQuery(sql);
+                ds = objAccount.ExecuteSelectQuery(sql);
                 double creditTotal = 0, debitTotal = 0, balance = 0, sDebitTot = 0, sCreditTot = 0, sbalance = 0; Boolean sbool = false;
                 for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
                 {

@@ -10,7 +10,7 @@ namespace Brameto
     {
 
         /// <summary>
-        /// Report parameters set by LoadWidow; they must be assigned before the form is shown,
+        /// Report parameters set by LoadWindow; they must be assigned before the form is shown,
         /// because the Load handler reads them.
         /// </summary>
         int LId; DateTime From; DateTime To;
@@ -23,7 +23,7 @@ namespace Brameto
         /// <summary>
         /// Call before Show(). Only stores the values; the query runs in frmDetailedBillView_Load.
         /// </summary>
-        public void LoadWidow(string _Report, int _LId, DateTime _From, DateTime _To)
+        public void LoadWindow(string _Report, int _LId, DateTime _From, DateTime _To)
         {
             Report = _Report;
             LId = _LId;
@@ -38,12 +38,12 @@ namespace Brameto
         /// </summary>
         private void frmDetailedBillView_Load(object sender, EventArgs e)
         {
-            DataSet ds = new DataSet(); clsAccounts a = new clsAccounts();
-            a.Flag = 40; a.DrLId = Convert.ToInt32(LId); a.FromDate = Convert.ToDateTime(From); a.ToDate = Convert.ToDateTime(To);
+            DataSet ds = new DataSet(); clsAccounts objAccount = new clsAccounts();
+            objAccount.Flag = 40; objAccount.DrLId = LId; objAccount.FromDate = From; objAccount.ToDate = To;
             // Rows are grouped on date, number, type and particulars, so several entries of one
             // voucher collapse into a single line, shown by date in the order they were posted.
             String sql = "SELECT [TrDate],[TrNo],[TrType],[Particulars],SUM([AmountD]) AS Debit,SUM([AmountC])AS Credit,(SUM([AmountD])-SUM([AmountC])) AS Balance FROM [tblAccount] WHERE [DrLId]=" + LId + " AND [TrDate] BETWEEN '" + From.ToString("s") + "' AND '" + To.ToString("s") + "' GROUP BY [TrDate],[TrNo],[TrType],[Particulars] ORDER BY [TrDate],MIN([AccountId])";
-            ds = a.ExecuteSelectQuery(sql);
+            ds = objAccount.ExecuteSelectQuery(sql);
             double creditTotal = 0, debitTotal = 0, balance = 0, sDebitTot = 0, sCreditTot = 0, sbalance = 0; Boolean sbool = false;
             for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
             {
@@ -121,7 +121,7 @@ namespace Brameto
                 // Every line is built to fit this width. The dashed rules and the column header
                 // below are literal 50-character strings and must change with it.
                 int charLimit = 50;
-                int len = 0, x = 0; int l = 0;
+                int len = 0, x = 0; int gap = 0;
                 string pad = "                                          ";
                 string toPrint = "";
                 clsMain obj = new clsMain();
@@ -160,27 +160,26 @@ namespace Brameto
                 // pad is all spaces, so writing it produces a blank spacer line.
                 sw.WriteLine(pad);
                 obj.Flag = 132;
-                DataSet voidBill = new DataSet();
                 sql = "SELECT [SalesNo],[AutoNumber],[SalesDate],[SalesType],[MOP],[Charge],[OrderId],[OrderNo],[LedgerId],[Ledger],[CostCenterId],[CostCenter],[RoomId],[RoomNo],[TableId],[Table],[PAX],[CounterId],[Counter],[PriceListId],[PriceList],[GrossAmount],[Discount],[NetAmount],[TaxAmount],[ServiceTax],[Amount],[OtherExpense],[BillDiscount],[TotalAmount],[Narration],[UserId],[Date],[Cancelled],[Ready],[Processed] FROM [tblSales] WHERE [SalesId]=" + SalesId;
-                voidBill = obj.ExecuteSelectQuery(sql);
+                dsSales = obj.ExecuteSelectQuery(sql);
                 string salesNo = "0";
-                foreach (DataRow dRow in voidBill.Tables[0].Rows)
+                foreach (DataRow dRow in dsSales.Tables[0].Rows)
                 {
                     salesNo = dRow["SalesNo"].ToString();
-                    string p = " PAX: " + dRow["PAX"].ToString();
-                    string k = "Bill No :" + salesNo + p;
+                    string pax = " PAX: " + dRow["PAX"].ToString();
+                    string billNo = "Bill No :" + salesNo + pax;
                     // The printed date is the moment of printing, not the stored SalesDate.
-                    string l1 = "Date :" + DateTime.Now.ToString("dd-MMM-yyyy hh:mm tt");
+                    string date = "Date :" + DateTime.Now.ToString("dd-MMM-yyyy hh:mm tt");
                     // Puts the bill number on the left and the date on the right. If the two
-                    // strings together exceed 50 characters, l is negative, the loop adds nothing
-                    // and the line runs past the width.
-                    l = charLimit - (k.Length + l1.Length);
-                    toPrint = k;
-                    for (int i = 0; i < l; i++)
+                    // strings together exceed 50 characters, gap is negative, the loop adds
+                    // nothing and the line runs past the width.
+                    gap = charLimit - (billNo.Length + date.Length);
+                    toPrint = billNo;
+                    for (int i = 0; i < gap; i++)
                     {
                         toPrint += " ";
                     }
-                    toPrint += l1;
+                    toPrint += date;
                     sw.WriteLine(toPrint);
                 }
                 toPrint = "--------------------------------------------------";
@@ -235,7 +234,7 @@ namespace Brameto
                 string table = "";
                 string counter = "";
                 string narration = "";
-                foreach (DataRow dRow in voidBill.Tables[0].Rows)
+                foreach (DataRow dRow in dsSales.Tables[0].Rows)
                 {
                     string total = "Total :" + dRow["TotalAmount"].ToString();
                     string taxAmt = "VAT :" + dRow["TaxAmount"].ToString();
@@ -314,8 +313,8 @@ namespace Brameto
                 sw.WriteLine(pad);
                 // The file is closed before printing so the whole bill is written out first.
                 sw.Close();
-                clsThermalPrint obj1 = new clsThermalPrint();
-                obj1.RBillPrint(cmbPrinter.Text, kotLocation);
+                clsThermalPrint objPrint = new clsThermalPrint();
+                objPrint.RBillPrint(cmbPrinter.Text, kotLocation);
             }
             catch (Exception ex)
             {

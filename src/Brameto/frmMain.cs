@@ -65,7 +65,7 @@ namespace Brameto
             if (dlg.ShowDialog(this) == DialogResult.OK)
             {
                 frmDetailedBillView frm = new frmDetailedBillView();
-                frm.LoadWidow("Ledger", dlg.SelectedId, dlg.FromDate, dlg.ToDate);
+                frm.LoadWindow("Ledger", dlg.SelectedId, dlg.FromDate, dlg.ToDate);
                 Open(frm);
             }
         }

@@ -44,7 +44,7 @@ namespace Brameto.Tests
         public void DetailedBillViewShowsTheSameStatement()
         {
             frmDetailedBillView report = new frmDetailedBillView();
-            report.LoadWidow("Ledger", 104, From, To);
+            report.LoadWindow("Ledger", 104, From, To);
             AssertStatement(Ui.Open(report));
         }
 
@@ -57,7 +57,7 @@ namespace Brameto.Tests
                 ledger.LoadWindow("Ledger", 104, From, To);
                 AssertStatement(Ui.Open(ledger));
                 frmDetailedBillView bill = new frmDetailedBillView();
-                bill.LoadWidow("Ledger", 104, From, To);
+                bill.LoadWindow("Ledger", 104, From, To);
                 AssertStatement(Ui.Open(bill));
             });
         }
