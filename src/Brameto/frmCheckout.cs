@@ -115,32 +115,32 @@ namespace Brameto
                 else
                 {
                     string str = "";
-                    clsMain f = new clsMain();
+                    clsMain objCore = new clsMain();
                     string Time0 = cmbHH0.Text + ":" + cmbMM0.Text + " " + cmbTT0.Text;
                     string Time1 = cmbHH1.Text + ":" + cmbMM1.Text + " " + cmbTT1.Text;
                     // A fresh number is taken at save time. The number shown in lblCheckoutNo was
                     // taken when the form was reset, so the two can differ.
-                    int newId = f.GetNewID("tblCheckout", "AutoNumber");
+                    int newId = objCore.GetNewID("tblCheckout", "AutoNumber");
                     // Text values go through SqlText to double their quotes. Numbers typed in text
                     // boxes and labels go through SqlNumber and become NULL when they do not parse.
                     str = " INSERT INTO [tblCheckout]  ([CheckinId],[CheckoutNo],[AutoNumber],[CheckinNo],[CheckinDate],[CheckinTime],[CheckoutDate],[CheckoutTime],[GraceHrs],[Days],[MOP],[GuestCode],[GuestName],[NOP],[RoomCategoryId],[RoomCategory],[RoomTariff],[RoomRent],[LuxuryTax],[ServiceTax],[TaxAmount],[OtherExpense],[Amount],[Discount],[BillAmount],[Advance],[RoundOff],[BalanceAmount],[CheckoutType],[UserId],[Date]) VALUES (" + SqlNumber(txtCheckinId.Text) + ",'" + SqlText(lblCheckoutNo.Text) +"'," + newId + ",'" + SqlText(txtCheckinNo.Text) + "','" + dtpCheckinDate.Value.ToString("dd-MMM-yyyy") + "','" + Time0 + "','" + dtpCheckoutDate.Value.ToString("dd-MMM-yyyy") + "','" + Time1 + "'," + cmbGraceHour.Text + "," + lblDays.Text + ",'" + SqlText(cmbMOP.Text) + "','" + SqlText(((Guest)cmbGuest.SelectedItem).GuestCode) + "','" + SqlText(cmbGuest.Text) + "'," + SqlNumber(txtNOP.Text) + "," + ((RoomCategory)cmbRoomCategory.SelectedItem).RoomCategoryId + ",'" + SqlText(((RoomCategory)cmbRoomCategory.SelectedItem).RoomCategoryName) + "'," + SqlNumber(txtRoomTariff.Text) + "," + SqlNumber(txtRoomRent.Text) + "," + SqlNumber(lblLuxuryTax.Text) + "," + SqlNumber(lblServiceTax.Text) + "," + SqlNumber(txtTaxAmount.Text) + "," + SqlNumber(txtOtherExpense.Text) + "," + SqlNumber(txtAmount.Text) + "," + SqlNumber(txtDiscount.Text) + "," + SqlNumber(txtBillAmount.Text) + "," + SqlNumber(txtAdvance.Text) + ",0," + SqlNumber(lblBalanceAmount.Text) + ",0,1,'" + DateTime.Now.ToString("s") + "')";
-                    int result = f.ExecuteQuery(str);                 
+                    int result = objCore.ExecuteQuery(str);                 
                     // Marking the check-in as checked out takes it out of the open list that
                     // LoadCheckin reads.
                     str = "UPDATE [tblCheckin] SET [Checkout] = 'True' WHERE [CheckinId]=" + ((Checkin)cmbCheckinNo.SelectedItem).CheckinId;
-                    f.ExecuteQuery(str);
+                    objCore.ExecuteQuery(str);
 
                     //Checkout Detail
-                    int j = f.GetMaxID("tblCheckout", "CheckoutId");
+                    int checkoutId = objCore.GetMaxID("tblCheckout", "CheckoutId");
                     for (int i = 0; i < clbRoom.CheckedItems.Count; i++)
                     {
                         // Every room row carries the whole checkout's tariff, rent, tax and amount
                         // figures, not a share for each room.
-                        str = " INSERT INTO [tblCheckoutDetail] ([CheckoutId],[RoomCategoryId],[RoomCategory],[RoomId],[RoomNo],[RoomTariff],[RoomRent],[LuxuryTaxPer],[LuxuryTax],[ServiceTaxPer],[ServiceTax],[TaxAmount],[Amount])VALUES (" + j + "," + ((RoomCategory)cmbRoomCategory.SelectedItem).RoomCategoryId + ",'" + SqlText(((RoomCategory)cmbRoomCategory.SelectedItem).RoomCategoryName) + "'," + ((Room)clbRoom.CheckedItems[i]).RoomId + ",'" + SqlText(((Room)clbRoom.CheckedItems[i]).RoomNo) + "'," + SqlNumber(txtRoomTariff.Text) + "," + SqlNumber(txtRoomRent.Text) + "," + SqlNumber(lblLuxuryTaxPer.Text) + "," + SqlNumber(lblLuxuryTax.Text) + "," + SqlNumber(lblServiceTaxPer.Text) + "," + SqlNumber(lblServiceTax.Text) + "," + SqlNumber(txtTaxAmount.Text) + "," + SqlNumber(txtAmount.Text) + ")";
-                        f.ExecuteQuery(str);
+                        str = " INSERT INTO [tblCheckoutDetail] ([CheckoutId],[RoomCategoryId],[RoomCategory],[RoomId],[RoomNo],[RoomTariff],[RoomRent],[LuxuryTaxPer],[LuxuryTax],[ServiceTaxPer],[ServiceTax],[TaxAmount],[Amount])VALUES (" + checkoutId + "," + ((RoomCategory)cmbRoomCategory.SelectedItem).RoomCategoryId + ",'" + SqlText(((RoomCategory)cmbRoomCategory.SelectedItem).RoomCategoryName) + "'," + ((Room)clbRoom.CheckedItems[i]).RoomId + ",'" + SqlText(((Room)clbRoom.CheckedItems[i]).RoomNo) + "'," + SqlNumber(txtRoomTariff.Text) + "," + SqlNumber(txtRoomRent.Text) + "," + SqlNumber(lblLuxuryTaxPer.Text) + "," + SqlNumber(lblLuxuryTax.Text) + "," + SqlNumber(lblServiceTaxPer.Text) + "," + SqlNumber(lblServiceTax.Text) + "," + SqlNumber(txtTaxAmount.Text) + "," + SqlNumber(txtAmount.Text) + ")";
+                        objCore.ExecuteQuery(str);
                         // The room is freed for new bookings.
                         str = "UPDATE [tblRoom] SET [Status] = 0,[Vaccant] = 'True' WHERE [RoomId]=" + ((Room)clbRoom.CheckedItems[i]).RoomId;
-                        f.ExecuteQuery(str);
+                        objCore.ExecuteQuery(str);
                     }
                     clsAccounts _objAccount = new clsAccounts();
                     // Cash posts with ledger 1 on both sides. Credit debits the guest's own
@@ -158,28 +158,28 @@ namespace Brameto
                     // The main posting is rent less advance; the discount is posted back below.
                     // Taxes and other expense are posted below as separate entries, and only when
                     // they are above zero.
-                    _objAccount.AccountsPosting(j, lblCheckoutNo.Text, Convert.ToDateTime(dtpCheckoutDate.Value.Date), "Checkout", _DrLedgerId, 25, _CrLedgerId, _Narration, Convert.ToDouble(txtRoomRent.Text) - Convert.ToDouble(txtAdvance.Text), "", _Remarks, 0);
+                    _objAccount.AccountsPosting(checkoutId, lblCheckoutNo.Text, dtpCheckoutDate.Value.Date, "Checkout", _DrLedgerId, 25, _CrLedgerId, _Narration, Convert.ToDouble(txtRoomRent.Text) - Convert.ToDouble(txtAdvance.Text), "", _Remarks, 0);
                     if (Convert.ToDouble(lblLuxuryTax.Text) > 0)
                     {
                         _Narration="To Luxury Tax";
-                        _objAccount.AccountsPosting(j, lblCheckoutNo.Text, Convert.ToDateTime(dtpCheckoutDate.Value.Date), "Checkout", _DrLedgerId, 62, _CrLedgerId, _Narration, Convert.ToDouble(lblLuxuryTax.Text), "", _Remarks, 0);
+                        _objAccount.AccountsPosting(checkoutId, lblCheckoutNo.Text, dtpCheckoutDate.Value.Date, "Checkout", _DrLedgerId, 62, _CrLedgerId, _Narration, Convert.ToDouble(lblLuxuryTax.Text), "", _Remarks, 0);
                     }
                     if (Convert.ToDouble(lblServiceTax.Text) > 0)
                     {
                         _Narration = "To Service Tax";
-                        _objAccount.AccountsPosting(j, lblCheckoutNo.Text, Convert.ToDateTime(dtpCheckoutDate.Value.Date), "Checkout", _DrLedgerId, 14, _CrLedgerId, _Narration, Convert.ToDouble(lblServiceTax.Text), "", _Remarks, 0);
+                        _objAccount.AccountsPosting(checkoutId, lblCheckoutNo.Text, dtpCheckoutDate.Value.Date, "Checkout", _DrLedgerId, 14, _CrLedgerId, _Narration, Convert.ToDouble(lblServiceTax.Text), "", _Remarks, 0);
                     }
                     if (Convert.ToDouble(txtOtherExpense.Text) > 0)
                     {
                         _Narration = "To Other Expense";
-                        _objAccount.AccountsPosting(j, lblCheckoutNo.Text, Convert.ToDateTime(dtpCheckoutDate.Value.Date), "Checkout", _DrLedgerId, 23, _CrLedgerId, _Narration, Convert.ToDouble(txtOtherExpense.Text), "", _Remarks, 0);
+                        _objAccount.AccountsPosting(checkoutId, lblCheckoutNo.Text, dtpCheckoutDate.Value.Date, "Checkout", _DrLedgerId, 23, _CrLedgerId, _Narration, Convert.ToDouble(txtOtherExpense.Text), "", _Remarks, 0);
                     }
                     if (Convert.ToDouble(txtDiscount.Text) > 0)
                     {
                         _Narration = "To Discount";
                         // The discount entry has the ledgers the other way round from the rent
                         // entry, with 25 on the debit side.
-                        _objAccount.AccountsPosting(j, lblCheckoutNo.Text, Convert.ToDateTime(dtpCheckoutDate.Value.Date), "Checkout", 25, _DrLedgerId, _CrLedgerId, _Narration, Convert.ToDouble(txtDiscount.Text), "", _Remarks, 0);
+                        _objAccount.AccountsPosting(checkoutId, lblCheckoutNo.Text, dtpCheckoutDate.Value.Date, "Checkout", 25, _DrLedgerId, _CrLedgerId, _Narration, Convert.ToDouble(txtDiscount.Text), "", _Remarks, 0);
                     }
                     
                     // The bill opens and the form resets only when the checkout insert reports
@@ -189,7 +189,7 @@ namespace Brameto
                     {
                         frmCheckoutBill frm = new frmCheckoutBill();
                         frm.MdiParent = this.MdiParent;
-                        frm.LoadWindow(j);
+                        frm.LoadWindow(checkoutId);
                         frm.Show();
                         // The list is reloaded first so that the check-in just closed is no longer
                         // in it when Reset selects the placeholder.
@@ -257,16 +257,16 @@ namespace Brameto
         {
             try
             {
-                DateTime dtDtDepart;
-                DateTime dtDtArrival;
+                DateTime dtArrival;
+                DateTime dtDepart;
                 TimeSpan tsDateDiff;
                 int intResult;
                 // The grace hours are taken off the checkout time before the nights are counted,
                 // so a guest leaving within the grace window is not charged an extra night.
-                dtDtDepart = Convert.ToDateTime(dtpCheckinDate.Value.ToString("dd-MMM-yyyy") + ' ' + cmbHH0.Text + ':' + cmbMM0.Text + ' ' + cmbTT0.Text);
-                dtDtArrival = Convert.ToDateTime(dtpCheckoutDate.Value.ToString("dd-MMM-yyyy") + ' ' + cmbHH1.Text + ':' + cmbMM1.Text + ' ' + cmbTT1.Text);
-                dtDtArrival = dtDtArrival.AddHours(Convert.ToDouble("-" + cmbGraceHour.Text));
-                tsDateDiff = dtDtArrival - dtDtDepart;
+                dtArrival = Convert.ToDateTime(dtpCheckinDate.Value.ToString("dd-MMM-yyyy") + ' ' + cmbHH0.Text + ':' + cmbMM0.Text + ' ' + cmbTT0.Text);
+                dtDepart = Convert.ToDateTime(dtpCheckoutDate.Value.ToString("dd-MMM-yyyy") + ' ' + cmbHH1.Text + ':' + cmbMM1.Text + ' ' + cmbTT1.Text);
+                dtDepart = dtDepart.AddHours(Convert.ToDouble("-" + cmbGraceHour.Text));
+                tsDateDiff = dtDepart - dtArrival;
                 // Any part of a day left over after the whole days counts as one more night. For
                 // example, check-in on day 1 at 10:00 AM and checkout on day 3 at 1:30 PM with 2
                 // grace hours gives 11:30 AM on day 3. The gap is 2 days 1 hour 30 minutes, which

@@ -196,7 +196,7 @@ namespace Brameto
                     String CheckinTime = cmbHH0.Text + ":" + cmbMM0.Text + " " + cmbTT0.Text;
                     String CheckoutTime = cmbHH1.Text + ":" + cmbMM1.Text + " " + cmbTT1.Text;
                     Int32 AutoNumber = M.GetNewID("tblCheckout", "AutoNumber");
-                    Int32 Temp = 0; 
+                    Int32 Result = 0; 
                     #endregion Declaration
 
                     sqlstr = " INSERT INTO [tblCheckout] " +
@@ -215,9 +215,9 @@ namespace Brameto
                     ""+SqlNumber(txtDiscount.Text)+","+SqlNumber(txtBillAmount.Text)+","+SqlNumber(txtAdvance.Text)+",0,"+SqlNumber(lblBalanceAmount.Text)+",2,1,'" + System.DateTime.Now.ToString("s") + "'" +
                     ")";
 
-                    // Temp holds the result of the header insert. The bill opens only when it is
+                    // Result is the row count of the header insert. The bill opens only when it is
                     // non-zero, but every later step still runs either way.
-                    Temp = M.ExecuteQuery(sqlstr);
+                    Result = M.ExecuteQuery(sqlstr);
 
                     // Marks the check-in as checked out so LoadCheckin no longer lists it, because
                     // that query keeps only rows with Checkout='False'.
@@ -267,31 +267,31 @@ namespace Brameto
                     // The rent posting is net of advance; the discount is posted back below. For
                     // example, rent 6000 and advance 1000 give 5000. Taxes and other expense are
                     // then posted separately, each only when above zero.
-                    Acc.AccountsPosting(CheckoutId, lblCheckoutNo.Text, Convert.ToDateTime(dtpCheckoutDate.Value.Date), "Checkout", Ledger, 25, DrCr, AccPart, Convert.ToDouble(txtRoomRent.Text)-Convert.ToDouble(txtAdvance.Text), "", Particulars, 0);
+                    Acc.AccountsPosting(CheckoutId, lblCheckoutNo.Text, dtpCheckoutDate.Value.Date, "Checkout", Ledger, 25, DrCr, AccPart, Convert.ToDouble(txtRoomRent.Text)-Convert.ToDouble(txtAdvance.Text), "", Particulars, 0);
                     if (Convert.ToDouble(lblLuxuryTax.Text) > 0)
                     {
                         AccPart = "To Luxury Tax";
-                        Acc.AccountsPosting(CheckoutId, lblCheckoutNo.Text, Convert.ToDateTime(dtpCheckoutDate.Value.Date), "Checkout", Ledger, 62, DrCr, AccPart, Convert.ToDouble(lblLuxuryTax.Text), "", Particulars, 0);
+                        Acc.AccountsPosting(CheckoutId, lblCheckoutNo.Text, dtpCheckoutDate.Value.Date, "Checkout", Ledger, 62, DrCr, AccPart, Convert.ToDouble(lblLuxuryTax.Text), "", Particulars, 0);
                     }
                     if (Convert.ToDouble(lblServiceTax.Text) > 0)
                     {
                         AccPart = "To Service Tax";
-                        Acc.AccountsPosting(CheckoutId, lblCheckoutNo.Text, Convert.ToDateTime(dtpCheckoutDate.Value.Date), "Checkout", Ledger, 14, DrCr, AccPart, Convert.ToDouble(lblServiceTax.Text), "", Particulars, 0);
+                        Acc.AccountsPosting(CheckoutId, lblCheckoutNo.Text, dtpCheckoutDate.Value.Date, "Checkout", Ledger, 14, DrCr, AccPart, Convert.ToDouble(lblServiceTax.Text), "", Particulars, 0);
                     }
                     if (Convert.ToDouble(txtOtherExpense.Text) > 0)
                     {
                         AccPart = "To Other Expense";
-                        Acc.AccountsPosting(CheckoutId, lblCheckoutNo.Text, Convert.ToDateTime(dtpCheckoutDate.Value.Date), "Checkout", Ledger, 23, DrCr, AccPart, Convert.ToDouble(txtOtherExpense.Text), "", Particulars, 0);
+                        Acc.AccountsPosting(CheckoutId, lblCheckoutNo.Text, dtpCheckoutDate.Value.Date, "Checkout", Ledger, 23, DrCr, AccPart, Convert.ToDouble(txtOtherExpense.Text), "", Particulars, 0);
                     }
                     if (Convert.ToDouble(txtDiscount.Text) > 0)
                     {
                         AccPart = "To Discount";
                         // In the discount posting the ledger arguments are swapped compared with
                         // the other postings: 25 comes first and the guest or cash ledger second.
-                        Acc.AccountsPosting(CheckoutId, lblCheckoutNo.Text, Convert.ToDateTime(dtpCheckoutDate.Value.Date), "Checkout", 25, Ledger, DrCr, AccPart, Convert.ToDouble(txtDiscount.Text), "", Particulars, 0);
+                        Acc.AccountsPosting(CheckoutId, lblCheckoutNo.Text, dtpCheckoutDate.Value.Date, "Checkout", 25, Ledger, DrCr, AccPart, Convert.ToDouble(txtDiscount.Text), "", Particulars, 0);
                     }
 
-                    if (Temp != 0)
+                    if (Result != 0)
                     {
                         frmGroupCheckoutBill F = new frmGroupCheckoutBill();
                         F.MdiParent = this.MdiParent;
@@ -392,9 +392,9 @@ namespace Brameto
                     RoomCount++;
                 }
 
-                double RomTariff = Convert.ToDouble(txtRoomTariff.Text);
+                double RoomTariff = Convert.ToDouble(txtRoomTariff.Text);
                 Int32 Days = Convert.ToInt32(lblDays.Text);
-                txtRoomRent.Text = ((RomTariff * Days) * RoomCount).ToString();
+                txtRoomRent.Text = ((RoomTariff * Days) * RoomCount).ToString();
                 lblLuxuryTax.Text = (Convert.ToDouble(txtRoomRent.Text) * (Convert.ToDouble(lblLuxuryTaxPer.Text) / 100)).ToString();
                 lblServiceTax.Text = ((Convert.ToDouble(txtRoomRent.Text) / 2) * (Convert.ToDouble(lblServiceTaxPer.Text) / 100)).ToString();
                 txtTaxAmount.Text = (Convert.ToDouble(lblLuxuryTax.Text) + Convert.ToDouble(lblServiceTax.Text)).ToString();
