@@ -13,69 +13,69 @@ namespace Brameto
         private void frmGroupCheckoutBill_Load(object sender, EventArgs e)
         {
             clsMain Main = new clsMain();
-            System.Data.DataSet dsHotelInformation = new System.Data.DataSet();
+            System.Data.DataSet ds = new System.Data.DataSet();
             string strSql = "";
             strSql = @"SELECT [HotelId],[HotelCode],[HotelName],[Address],[OwnerName],[ContactPerson] ,[PhoneNo],[MobileNo],[Email],[Fax],[LTRegNo],[TimeFormat],[CheckoutType],[LogoUrl],[CheckinNo],[CheckoutNo],[ReservationNo],[RecieptNo],[PaymentNo],[CheckinPrefix],[CheckoutPrefix],[ReservationPrefix],[RecieptPrefix],[PaymentPrefix],[FrontOffice],[HouseKeeping],[Restaurant],[Active] FROM [tblHotelSettings]";
-            dsHotelInformation = Main.ExecuteSelectQuery(strSql);
+            ds = Main.ExecuteSelectQuery(strSql);
             // If there is more than one settings row, the last one read supplies the hotel name
             // and address.
-            foreach (System.Data.DataRow drHotelInformation in dsHotelInformation.Tables[0].Rows)
+            foreach (System.Data.DataRow drHotelInformation in ds.Tables[0].Rows)
             {
                 lblCompanyName.Text = drHotelInformation["HotelName"].ToString();
                 lblAddress.Text = drHotelInformation["Address"].ToString();
             }
 
             strSql = "SELECT [CheckoutId],[CheckinId],[CheckoutNo],[AutoNumber],[CheckinNo],[CheckinDate],[CheckinTime],[CheckoutDate],[CheckoutTime],[GraceHrs],[Days],[MOP],[GuestCode],[GuestName],[BillingLId],[BillingLedger],[NOP],[RoomCategoryId],[RoomCategory],[RoomTariff],[RoomRent],[LuxuryTax],[ServiceTax],[TaxAmount],[InternetUsage],[TelephoneUsage],[OtherExpense],[Amount],[Discount],[BillAmount],[Advance],[RoundOff],[BalanceAmount],[CheckoutType],[UserId],[Date] FROM [tblCheckout] WHERE [CheckoutId]=" + Id;
-            dsHotelInformation = Main.ExecuteSelectQuery(strSql);
+            ds = Main.ExecuteSelectQuery(strSql);
             // CheckoutId selects one row. If nothing is found, the designer defaults such as
             // "0.00" and "1" stay on the form.
-            foreach (System.Data.DataRow drHotelInformation in dsHotelInformation.Tables[0].Rows)
+            foreach (System.Data.DataRow drCheckout in ds.Tables[0].Rows)
             {
-                lblArrivalDate.Text = drHotelInformation["CheckinDate"].ToString() + " " + drHotelInformation["CheckinTime"].ToString();
-                lblDepartureDate.Text = drHotelInformation["CheckoutDate"].ToString() + " " + drHotelInformation["CheckoutTime"].ToString();
-                lblBalanceAmount.Text = drHotelInformation["BalanceAmount"].ToString();
-                lblBillAmount.Text = drHotelInformation["BillAmount"].ToString();
-                lblBillNo.Text = drHotelInformation["CheckoutNo"].ToString();
-                lblDays.Text = drHotelInformation["Days"].ToString();
-                lblDiscount.Text = drHotelInformation["Discount"].ToString();
-                lblAdvance.Text = drHotelInformation["Advance"].ToString();
+                lblArrivalDate.Text = drCheckout["CheckinDate"].ToString() + " " + drCheckout["CheckinTime"].ToString();
+                lblDepartureDate.Text = drCheckout["CheckoutDate"].ToString() + " " + drCheckout["CheckoutTime"].ToString();
+                lblBalanceAmount.Text = drCheckout["BalanceAmount"].ToString();
+                lblBillAmount.Text = drCheckout["BillAmount"].ToString();
+                lblBillNo.Text = drCheckout["CheckoutNo"].ToString();
+                lblDays.Text = drCheckout["Days"].ToString();
+                lblDiscount.Text = drCheckout["Discount"].ToString();
+                lblAdvance.Text = drCheckout["Advance"].ToString();
                 // Grand total comes from the same BillAmount column as the bill amount, so both
                 // always show the same value.
-                lblGrandTotal.Text = drHotelInformation["BillAmount"].ToString();
-                lblGRCNo.Text = drHotelInformation["CheckinNo"].ToString();
-                lblGuest.Text = drHotelInformation["GuestName"].ToString();
-                lblLuxuryTax.Text = drHotelInformation["LuxuryTax"].ToString();
-                lblOtherExpense.Text = drHotelInformation["OtherExpense"].ToString();
-                lblPAX.Text = drHotelInformation["NOP"].ToString();
-                lblRoomRent.Text = drHotelInformation["RoomRent"].ToString();
-                lblRoomTariff.Text = drHotelInformation["RoomTariff"].ToString();
-                lblServiceTax.Text = drHotelInformation["ServiceTax"].ToString();
+                lblGrandTotal.Text = drCheckout["BillAmount"].ToString();
+                lblGRCNo.Text = drCheckout["CheckinNo"].ToString();
+                lblGuest.Text = drCheckout["GuestName"].ToString();
+                lblLuxuryTax.Text = drCheckout["LuxuryTax"].ToString();
+                lblOtherExpense.Text = drCheckout["OtherExpense"].ToString();
+                lblPAX.Text = drCheckout["NOP"].ToString();
+                lblRoomRent.Text = drCheckout["RoomRent"].ToString();
+                lblRoomTariff.Text = drCheckout["RoomTariff"].ToString();
+                lblServiceTax.Text = drCheckout["ServiceTax"].ToString();
             }
             strSql = "SELECT [CheckoutId],[RoomCategoryId],[RoomCategory],[RoomId],[RoomNo],[RoomTariff],[RoomRent],[LuxuryTaxPer],[LuxuryTax],[ServiceTaxPer],[ServiceTax],[TaxAmount],[Amount] FROM [tblCheckoutDetail] WHERE [CheckoutId]=" + Id;
-            dsHotelInformation = Main.ExecuteSelectQuery(strSql);
+            ds = Main.ExecuteSelectQuery(strSql);
             // A checkout has one detail row per room. Each row overwrites the tax percentages, so
             // the last room's rates are the ones shown.
-            foreach (System.Data.DataRow drHotelInformation in dsHotelInformation.Tables[0].Rows)
+            foreach (System.Data.DataRow drCheckoutDetail in ds.Tables[0].Rows)
             {
-                lblServiceTaxPer.Text = drHotelInformation["ServiceTaxPer"].ToString();
-                lblLuxuryTaxPer.Text = drHotelInformation["LuxuryTaxPer"].ToString();
+                lblServiceTaxPer.Text = drCheckoutDetail["ServiceTaxPer"].ToString();
+                lblLuxuryTaxPer.Text = drCheckoutDetail["LuxuryTaxPer"].ToString();
                 // Adds an empty row and then fills the last row, which is the one just added.
                 dgv.Rows.Add();
-                dgv.Rows[dgv.Rows.Count - 1].Cells["RoomCategory"].Value = drHotelInformation["RoomCategory"].ToString();
-                dgv.Rows[dgv.Rows.Count - 1].Cells["RoomNo"].Value = drHotelInformation["RoomNo"].ToString();
+                dgv.Rows[dgv.Rows.Count - 1].Cells["RoomCategory"].Value = drCheckoutDetail["RoomCategory"].ToString();
+                dgv.Rows[dgv.Rows.Count - 1].Cells["RoomNo"].Value = drCheckoutDetail["RoomNo"].ToString();
             }
-            lblRoomCount.Text = dsHotelInformation.Tables[0].Rows.Count.ToString();
+            lblRoomCount.Text = ds.Tables[0].Rows.Count.ToString();
 
             clsTransacton Transaction = new clsTransacton();
             // Flag 30 chooses which query the procedure runs; it relies on CheckoutId having been
             // set on the next line.
             Transaction.Flag = 30;
             Transaction.CheckoutId = Id;
-            dsHotelInformation = Transaction.sp_ExecuteSelectQuery();
+            ds = Transaction.sp_ExecuteSelectQuery();
 
             // Reads the fifth table of the result set (index 4), so the procedure must return at
             // least five tables for flag 30 or this indexer throws.
-            foreach (System.Data.DataRow dr in dsHotelInformation.Tables[4].Rows)
+            foreach (System.Data.DataRow dr in ds.Tables[4].Rows)
             {
                 txtGuestAddress.Text = dr["HomeAddress"].ToString();
             }

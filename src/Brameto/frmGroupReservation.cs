@@ -88,18 +88,18 @@ namespace Brameto
                     // Date and time are stored in separate columns. They are joined with a space
                     // and parsed back into one DateTime, so the pickers and time combos can be set
                     // from it.
-                    DateTime dtpCheckin = Convert.ToDateTime(DR["CheckinDate"] + " " + DR["CheckinTime"]);
-                    dtpCheckinDate.Value = dtpCheckin;
+                    DateTime dtCheckin = Convert.ToDateTime(DR["CheckinDate"] + " " + DR["CheckinTime"]);
+                    dtpCheckinDate.Value = dtCheckin;
                     // The hour list holds "01" to "12", so the "hh" format gives a matching entry,
                     // such as "07" for 7 PM. The AM/PM part comes from "tt".
-                    cmbHH0.Text = dtpCheckin.ToString("hh");
-                    cmbMM0.Text = dtpCheckin.ToString("mm");
-                    cmbTT0.Text = dtpCheckin.ToString("tt");
-                    DateTime dtpCheckout = Convert.ToDateTime(DR["CheckoutDate"] + " " + DR["CheckoutTime"]);
-                    dtpCheckoutDate.Value = dtpCheckout;
-                    cmbMM1.Text = dtpCheckout.ToString("mm");
-                    cmbTT1.Text = dtpCheckout.ToString("tt");
-                    cmbHH1.Text = dtpCheckout.ToString("hh");
+                    cmbHH0.Text = dtCheckin.ToString("hh");
+                    cmbMM0.Text = dtCheckin.ToString("mm");
+                    cmbTT0.Text = dtCheckin.ToString("tt");
+                    DateTime dtCheckout = Convert.ToDateTime(DR["CheckoutDate"] + " " + DR["CheckoutTime"]);
+                    dtpCheckoutDate.Value = dtCheckout;
+                    cmbMM1.Text = dtCheckout.ToString("mm");
+                    cmbTT1.Text = dtCheckout.ToString("tt");
+                    cmbHH1.Text = dtCheckout.ToString("hh");
                     cmbGuest.Text = DR["GuestName"].ToString();
                     cmbAgent.Text = DR["AgentName"].ToString();
                     txtRoomRent.Text = DR["RoomRent"].ToString();
@@ -356,9 +356,9 @@ namespace Brameto
         private void cmbRoomCategory_SelectedIndexChanged(object sender, EventArgs e)
         {
             DataSet DS = new DataSet();
-            clsTransacton Main = new clsTransacton();
+            clsTransacton Transaction = new clsTransacton();
             cmbRoomNo.Items.Clear();
-            DS = Main.ExecuteSelectQuery("SELECT [RoomId],[RoomNo] FROM [tblRoom] WHERE [Vaccant]='True' AND [RoomCategoryId]=" + ((RoomCategory)cmbRoomCategory.SelectedItem).RoomCategoryId + " ORDER BY [RoomNo]");
+            DS = Transaction.ExecuteSelectQuery("SELECT [RoomId],[RoomNo] FROM [tblRoom] WHERE [Vaccant]='True' AND [RoomCategoryId]=" + ((RoomCategory)cmbRoomCategory.SelectedItem).RoomCategoryId + " ORDER BY [RoomNo]");
             cmbRoomNo.Items.Add(new Room(0, "-- Select --"));
             foreach (DataRow DR in DS.Tables[0].Rows)
                 cmbRoomNo.Items.Add(new Room(Convert.ToInt32(DR["RoomId"]), DR["RoomNo"].ToString()));
@@ -373,9 +373,9 @@ namespace Brameto
         {
             if (((Room)cmbRoomNo.SelectedItem).RoomId != 0)
             {
-                clsTransacton Main = new clsTransacton();
+                clsTransacton Transaction = new clsTransacton();
                 DataSet DS = new DataSet();
-                DS = Main.ExecuteSelectQuery("SELECT [RoomCategory],[RoomRentNormal],[RoomRentSeasonal],[ExtraBedRate],[ReservationCharge] FROM [tblRoomCategory] WHERE [RoomCategoryId]=" + ((RoomCategory)cmbRoomCategory.SelectedItem).RoomCategoryId);
+                DS = Transaction.ExecuteSelectQuery("SELECT [RoomCategory],[RoomRentNormal],[RoomRentSeasonal],[ExtraBedRate],[ReservationCharge] FROM [tblRoomCategory] WHERE [RoomCategoryId]=" + ((RoomCategory)cmbRoomCategory.SelectedItem).RoomCategoryId);
                 foreach (DataRow DR in DS.Tables[0].Rows)
                 {
                     if (cmbTariffType.Text == "Seasonal")
@@ -469,8 +469,8 @@ namespace Brameto
         private void btnAdd_Click(object sender, EventArgs e)
         {
             // Nothing is added unless both a real category and a real room are chosen.
-            if (((Brameto.frmGroupReservation.RoomCategory)cmbRoomCategory.SelectedItem).RoomCategoryId == 0) { return; }
-            if (((Brameto.frmGroupReservation.Room)cmbRoomNo.SelectedItem).RoomId == 0) { return; }
+            if (((RoomCategory)cmbRoomCategory.SelectedItem).RoomCategoryId == 0) { return; }
+            if (((Room)cmbRoomNo.SelectedItem).RoomId == 0) { return; }
             txtExtraBedRateCharge.Text = (Convert.ToDouble(txtExtraBedRate.Text) * Convert.ToDouble(cmbExtraBed.Text)).ToString();
             txtRoomTariff.Text = (Convert.ToDouble(txtRoomRent1.Text) + Convert.ToDouble(txtExtraBedRateCharge.Text)).ToString();
             dgv.Rows.Add();
