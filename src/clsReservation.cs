@@ -264,11 +264,11 @@ public class clsReservation
             cmd.Connection = obj.GetConnect();
             cmd.CommandText = Query;
             int val;
-            object obj1 = cmd.ExecuteScalar();
-            if (DBNull.Value.Equals(obj1))
+            object objRes = cmd.ExecuteScalar();
+            if (DBNull.Value.Equals(objRes))
                 val = 0;
             else
-                val = (int)obj1;
+                val = (int)objRes;
             return val;
         }
         catch
@@ -286,12 +286,12 @@ public class clsReservation
             cmd.Connection = obj.GetConnect();
             cmd.CommandText = Query;
             int val;
-            object obj1 = cmd.ExecuteScalar();
-            if (DBNull.Value.Equals(obj1))
+            object objRes = cmd.ExecuteScalar();
+            if (DBNull.Value.Equals(objRes))
                 val = 1;
             else
             {
-                val = (int)obj1;
+                val = (int)objRes;
                 val += 1;
             }
             return val;
